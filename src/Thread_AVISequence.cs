@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+using System.Threading;
+
+namespace KVEC_application
+{
+    /// <summary>
+    /// The static fields hand the form to the thread entry point, because ThreadProc_Sequence takes
+    /// no arguments.
+    /// </summary>
+    public class Thread_AVISequence
+    {
+        public static Main_FRM thread_mf = null;
+        public static Thread th = null;
+        public static int count;
+
+        /// <summary>
+        /// The constructor must run before ThreadProc_Sequence starts; otherwise thread_mf is null
+        /// and the call throws.
+        /// </summary>
+        public Thread_AVISequence(Main_FRM mf)
+        {
+            thread_mf = mf;
+        }
+
+        // 入力ベクトル時系列（またはベクトル時空間）のベクトルマップ表示までの
+        // 過程を自動実行し，結果列をAVIファイルとして記録する
+        // スレッド化して呼ぶ
+
+        public static void ThreadProc_Sequence()
+        {
+            // This runs on the background thread, and the number produced is stored in the static
+            // count.
+            thread_mf.Proc_AVISequence(out count);
+        }
+    }
+}
