@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Kvec_lib;
+using static KVEC_application.Kvec_lib;
 using System.Runtime.InteropServices;
 
 #pragma warning disable 162
@@ -50,7 +50,7 @@ namespace KVEC_application
 
 			// The status checkbox is disabled in the designer, so it only displays whether
 			// QuerySysDebug(11) returned 1.
-			if (Kvec_lib.Kvec_lib.QuerySysDebug(11) == 1)
+			if (Kvec_lib.QuerySysDebug(11) == 1)
 			{
 				checkBox_Registration_status.Checked = true;
 				checkBox_Registration_status.ForeColor = System.Drawing.Color.Blue;
@@ -63,7 +63,7 @@ namespace KVEC_application
 
 			// Only 'E' and 'G' replace the designer texts; any other value keeps the English
 			// designer strings and the title "Register KVEC".
-			if(Kvec_lib.Kvec_lib.bLanguage == 'E')
+			if(Kvec_lib.bLanguage == 'E')
 			{
 				Text = "KVEC Registration";
 
@@ -92,7 +92,7 @@ namespace KVEC_application
                 label_get_registration_code.Text = "I want to get a registration key for KVEC:";
 			}
 			// Deutsch
-			else if(Kvec_lib.Kvec_lib.bLanguage == 'G')
+			else if(Kvec_lib.bLanguage == 'G')
 			{ 
 				Text = "KVEC Registrierung";
 
@@ -442,11 +442,11 @@ namespace KVEC_application
 			}
 			catch(System.Exception)
 			{
-				if(Kvec_lib.Kvec_lib.bLanguage == 'E')
+				if(Kvec_lib.bLanguage == 'E')
 				{
 					System.Windows.Forms.MessageBox.Show("You must enter a valid value");
 				}
-				else if(Kvec_lib.Kvec_lib.bLanguage == 'G')
+				else if(Kvec_lib.bLanguage == 'G')
 				{
 					System.Windows.Forms.MessageBox.Show("Sie muessen einen gueltigen Wert eingeben");
 				}
@@ -516,7 +516,7 @@ namespace KVEC_application
 		private void process_Register_message(int rc)
 		{
 			string sTmp = string.Empty;
-			if(Kvec_lib.Kvec_lib.bLanguage == 'E')
+			if(Kvec_lib.bLanguage == 'E')
 			{
 				if(rc > 0)
 					sTmp = "Registration successfull. Please restart KVEC.";
@@ -539,7 +539,7 @@ namespace KVEC_application
 						break;
 				}
 			}
-			else if(Kvec_lib.Kvec_lib.bLanguage == 'G')
+			else if(Kvec_lib.bLanguage == 'G')
 			{
 				if(rc > 0)
 					sTmp = "Registrierung erfolgreich abgeschlossen. Bitte starten Sie KVEC neu.";
@@ -582,7 +582,7 @@ namespace KVEC_application
 
 			// This fills regInfo before the typed values overwrite some of its fields.
 			// WriteKeyFile then replaces this rc.
-			rc=Kvec_lib.Kvec_lib.ReadKeyFile(IntPtr.Zero, out regInfo);
+			rc=Kvec_lib.ReadKeyFile(IntPtr.Zero, out regInfo);
 
 			// The typed name is copied character by character and ended with '\0', so the library
 			// reads it as a terminated string.
@@ -612,7 +612,7 @@ namespace KVEC_application
 			// WriteKeyFile reads the structure from unmanaged memory, so the managed copy must be
 			// marshalled into the buffer first.
 			Marshal.StructureToPtr(regInfo, preginfo, true);
-			rc = Kvec_lib.Kvec_lib.WriteKeyFile(preginfo, 0, 1);
+			rc = Kvec_lib.WriteKeyFile(preginfo, 0, 1);
 
 			process_Register_message(rc);
 
@@ -640,13 +640,13 @@ namespace KVEC_application
 			
 			System.Windows.Forms.DialogResult res = System.Windows.Forms.DialogResult.No;
 
-			if(Kvec_lib.Kvec_lib.bLanguage == 'E')
+			if(Kvec_lib.bLanguage == 'E')
 			{
 				openFileDialog_Key_Browser.Title = "Please select a valid KVEC key file";
 				// Both upper- and lower-case extensions are listed in the filter.
 				openFileDialog_Key_Browser.Filter = "KVEC key files|*.KEY; *.key;";
 			}
-			else if(Kvec_lib.Kvec_lib.bLanguage == 'G')
+			else if(Kvec_lib.bLanguage == 'G')
 			{
 				openFileDialog_Key_Browser.Title = "Bitte wählen Sie eine gültige KVEC Key-Datei";
 				openFileDialog_Key_Browser.Filter = "KVEC Key Dateien|*.KEY; *.key;";
@@ -659,7 +659,7 @@ namespace KVEC_application
 				int tmpStructSize = Marshal.SizeOf(typeof(Kvec_lib.REG_INFO));
 				preginfo = Marshal.AllocHGlobal(tmpStructSize);
 
-				Kvec_lib.Kvec_lib.ReadKeyFile(openFileDialog_Key_Browser.FileName, out regInfo);
+				Kvec_lib.ReadKeyFile(openFileDialog_Key_Browser.FileName, out regInfo);
 				
 				textBox_Registration_name.Text = new string(regInfo.name);
 				textBox_Registration_SN.Text = regInfo.serial_number.ToString();

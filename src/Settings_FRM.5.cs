@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Debug_utilities;
 
 namespace KVEC_application
 {

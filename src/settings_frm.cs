@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Kvec_lib;
-using MyDll;
+using static KVEC_application.Kvec_lib;
 
 namespace KVEC_application {
     public partial class Settings_FRM : System.Windows.Forms.Form {
@@ -10,20 +9,14 @@ namespace KVEC_application {
         /// between an entry and whatever list index selects it, so inserting, removing or
         /// reordering an entry shifts every format after it.
         /// </summary>
-        private OFormat.OType[] oFormat = {
-OFormat.OType.O_DO, OFormat.OType.O_AI, OFormat.OType.O_DXF, OFormat.OType.O_VD, OFormat.OType.O_AI8, OFormat.OType.O_MAC, OFormat.OType.O_FIG, OFormat.OType.O_X11, OFormat.OType.O_FISS, OFormat.OType.O_PBM, OFormat.OType.O_KV, OFormat.OType.O_PM, OFormat.OType.O_PCL, OFormat.OType.O_KTG, OFormat.OType.O_HPG, OFormat.OType.O_SPCL, OFormat.OType.O_MIF, OFormat.OType.O_PIC, OFormat.OType.O_EPS, OFormat.OType.O_IMS, OFormat.OType.O_TEK, OFormat.OType.O_IMA, OFormat.OType.O_XPM, OFormat.OType.O_PNG, OFormat.OType.O_PPM, OFormat.OType.O_BMP, OFormat.OType.O_JPEG, OFormat.OType.O_TIFF, OFormat.OType.O_TIFF_G3, OFormat.OType.O_TIFF_G4, OFormat.OType.O_TIFF_LZW, OFormat.OType.O_TIFF_ZIP, OFormat.OType.O_TIFF_JPEG, OFormat.OType.O_TIFF_NEXT, OFormat.OType.O_TIFF_PACK, OFormat.OType.O_TIFF_ADOBE_DEFLATE, OFormat.OType.O_XBM, OFormat.OType.O_ASC, OFormat.OType.O_WMF, OFormat.OType.O_DRW,
-OFormat.OType.O_SPPDB, OFormat.OType.O_MAG, OFormat.OType.O_KOALA, OFormat.OType.O_CLP, OFormat.OType.O_LBM, OFormat.OType.O_LIM, OFormat.OType.O_MAC_KEY, OFormat.OType.O_MAG_KEY, OFormat.OType.O_T64, OFormat.OType.O_MSX, OFormat.OType.O_PC88_L, OFormat.OType.O_PC88_R, OFormat.OType.O_FMTV, OFormat.OType.O_PDA_V, OFormat.OType.O_PDA_L, OFormat.OType.O_MZ_I, OFormat.OType.O_MZ_II, OFormat.OType.O_MZ_III, OFormat.OType.O_FM77, OFormat.OType.O_SMX, OFormat.OType.O_KYU, OFormat.OType.O_DAT123, OFormat.OType.O_BRN, OFormat.OType.O_PM5, OFormat.OType.O_LPT, OFormat.OType.O_BIN7, OFormat.OType.O_CIN, OFormat.OType.O_AST, OFormat.OType.O_ELAD, OFormat.OType.O_RFX,
-OFormat.OType.O_PURE_DATA, OFormat.OType.O_MAT, OFormat.OType.O_EXP, OFormat.OType.O_OBJ, OFormat.OType.O_FLA, OFormat.OType.O_INF, OFormat.OType.O_TIM, OFormat.OType.O_MAO, OFormat.OType.O_FM, OFormat.OType.O_DOO, OFormat.OType.O_SEC, OFormat.OType.O_HAT, OFormat.OType.O_MOHO, OFormat.OType.O_ILOG, OFormat.OType.O_IPA, OFormat.OType.O_SHTU, OFormat.OType.O_KAN, OFormat.OType.O_TEX, OFormat.OType.O_SM, OFormat.OType.O_RLE, OFormat.OType.O_TGA, OFormat.OType.O_RS, OFormat.OType.O_RST, OFormat.OType.O_SPC, OFormat.OType.O_PRG, OFormat.OType.O_GBIN, OFormat.OType.O_HUMAN68, OFormat.OType.O_MACBIN, OFormat.OType.O_SWF, OFormat.OType.O_SVG, OFormat.OType.O_PDF, OFormat.OType.O_HTML, OFormat.OType.O_PNTG, OFormat.OType.O_PGM, OFormat.OType.O_LCM};
+        private OFormat.OType[] oFormat;
 
         /// <summary>
         /// Input format codes, kept apart from the output table. The first nine entries match the
         /// output table by name, but later entries differ, so an index into one array must not be
         /// used for the other.
         /// </summary>
-        private PFormat.PType[] pFormat = {
-PFormat.PType.P_DO, PFormat.PType.P_AI, PFormat.PType.P_DXF, PFormat.PType.P_VD, PFormat.PType.P_AI8, PFormat.PType.P_MAC, PFormat.PType.P_FIG, PFormat.PType.P_X11, PFormat.PType.P_FISS, PFormat.PType.P_ERIC, PFormat.PType.P_KV, PFormat.PType.P_ILV, PFormat.PType.P_PaintGallery, PFormat.PType.P_HDF, PFormat.PType.P_PNTG, PFormat.PType.P_MAC_PARTNER3_1_ST, PFormat.PType.P_MAC_PARTNER3_1_ST_KEY, PFormat.PType.P_PM, PFormat.PType.P_PCL, PFormat.PType.P_KTG, PFormat.PType.P_HPG, PFormat.PType.P_SPCL, PFormat.PType.P_MIF, PFormat.PType.P_PIC, PFormat.PType.P_EPS, PFormat.PType.P_IMS, PFormat.PType.P_TEK, PFormat.PType.P_IMA, PFormat.PType.P_XPM, PFormat.PType.P_PNG, PFormat.PType.P_PPM, PFormat.PType.P_BMP, PFormat.PType.P_JPEG, PFormat.PType.P_TIFF, PFormat.PType.P_TIFF_G3, PFormat.PType.P_TIFF_G4, PFormat.PType.P_TIFF_LZW, PFormat.PType.P_TIFF_ZIP, PFormat.PType.P_TIFF_JPEG, PFormat.PType.P_TIFF_NEXT, PFormat.PType.P_TIFF_PACK, PFormat.PType.P_TIFF_ADOBE_DEFLATE, PFormat.PType.P_XBM, PFormat.PType.P_ASC, PFormat.PType.P_Accelerator, PFormat.PType.P_DRW,
-PFormat.PType.P_SPPDB, PFormat.PType.P_MAG, PFormat.PType.P_KOALA, PFormat.PType.P_CLP, PFormat.PType.P_LBM, PFormat.PType.P_LIM, PFormat.PType.P_MAC_KEY, PFormat.PType.P_MAG_KEY, PFormat.PType.P_T64, PFormat.PType.P_MSX, PFormat.PType.P_PC88_L, PFormat.PType.P_PC88_R, PFormat.PType.P_FMTV, PFormat.PType.P_PDA_V, PFormat.PType.P_PDA_L, PFormat.PType.P_MZ_I, PFormat.PType.P_MZ_II, PFormat.PType.P_MZ_III, PFormat.PType.P_FM77, PFormat.PType.P_SMX, PFormat.PType.P_KYU, PFormat.PType.P_DAT123, PFormat.PType.P_BRN, PFormat.PType.P_PM5, PFormat.PType.P_LPT, PFormat.PType.P_BIN7, PFormat.PType.P_CIN, PFormat.PType.P_AST, PFormat.PType.P_ELAD, PFormat.PType.P_RFX,
-PFormat.PType.P_PURE_DATA, PFormat.PType.P_MAT, PFormat.PType.P_EXP, PFormat.PType.P_OBJ, PFormat.PType.P_FLA, PFormat.PType.P_INF, PFormat.PType.P_TIM, PFormat.PType.P_MAO, PFormat.PType.P_FM, PFormat.PType.P_DOO, PFormat.PType.P_SEC, PFormat.PType.P_HAT, PFormat.PType.P_MOHO, PFormat.PType.P_ILOG, PFormat.PType.P_IPA, PFormat.PType.P_SHTU, PFormat.PType.P_KAN, PFormat.PType.P_TEX, PFormat.PType.P_SM, PFormat.PType.P_RLE, PFormat.PType.P_TGA, PFormat.PType.P_RS, PFormat.PType.P_RST, PFormat.PType.P_SPC, PFormat.PType.P_PRG, PFormat.PType.P_GBIN, PFormat.PType.P_HUMAN68, PFormat.PType.P_MACBIN, PFormat.PType.P_PHIGS, PFormat.PType.P_RGIP, PFormat.PType.P_GSP, PFormat.PType.P_CUT, PFormat.PType.P_MTV, PFormat.PType.P_RAW, PFormat.PType.P_BUFF, PFormat.PType.P_IRIS, PFormat.PType.P_PM3, PFormat.PType.P_PC2, PFormat.PType.P_MGR, PFormat.PType.P_STM, PFormat.PType.P_PDS, PFormat.PType.P_XFF, PFormat.PType.P_CUT};
+        private PFormat.PType[] pFormat;
 
 
         /// <summary>

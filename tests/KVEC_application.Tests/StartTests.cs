@@ -1,0 +1,21 @@
+using System.Linq;
+using Xunit;
+
+namespace KVEC_application.Tests
+{
+	public class StartTests
+	{
+		[Fact]
+		public void Start_refuses_the_licence_and_opens_the_registration()
+		{
+			Main_FRM mf = null;
+			var shown = Ui.Messages(() => mf = new Main_FRM(null));
+
+			Assert.Contains(shown, m => m.StartsWith("Keyfile not found: status unregistered") &&
+				m.Contains("a problem has occured when starting KVEC"));
+			Assert.Contains(mf.MdiChildren, f => f is Register_FRM);
+			Assert.Null(mf.settingsForm);
+			Assert.False(mf.menuItem_sequence.Enabled);
+		}
+	}
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KVEC_application;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace KVEC_application.Tests
+{
+	/// <summary>
+	/// Drives the program as a user would: starts it, answers its message boxes and calls its
+	/// handlers.
+	/// </summary>
+	static class Ui
+	{
+		/// <summary>
+		/// Runs the action, closing every message box it shows with the answer; returns their texts.
+		/// </summary>
+		public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK)
+		{
+			List<string> texts = new List<string>();
+			Timer timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form f in new ArrayList(Application.OpenForms))
+					if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+					{
+						texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+						f.DialogResult = answer;
+					}
+			};
+			timer.Start();
+			try { action(); }
+			finally { timer.Stop(); timer.Dispose(); }
+			return texts;
+		}
+
+		/// <summary>
+		/// Starts the program as Main() does. The licence check refuses, so the test goes on behind
+		/// it: the main window gets the settings windows its constructor makes past the check.
+		/// </summary>
+		public static Main_FRM Start()
+		{
+			Main_FRM mf = null;
+			Messages(() => mf = new Main_FRM(null));
+			mf.settingsForm = new Settings_FRM(mf, Kvec_lib.pointer_ipar_conv, Kvec_lib.pointer_ipar_conv_comment,
+				ref Kvec_lib.kvec_parameter_conv, ref Kvec_lib.kvec_parameter_conv_comment);
+			mf.SeqSettingsForm = new SeqSettings_FRM(mf);
+			return mf;
+		}
+
+		/// <summary>Calls a method of the form (a handler, mostly) by name.</summary>
+		public static object Call(object target, string method, params object[] args)
+		{
+			MethodInfo m = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+				.First(x => x.Name == method && x.GetParameters().Length == args.Length);
+			try { return m.Invoke(target, args); }
+			catch (TargetInvocationException e) { throw e.InnerException; }
+		}
+
+		public static T Field<T>(object target, string name)
+		{
+			return (T)target.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+		}
+
+		public static IEnumerable<Form> OpenForms()
+		{
+			return Application.OpenForms.Cast<Form>().ToList();
+		}
+	}
+}
