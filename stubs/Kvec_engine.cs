@@ -464,6 +464,15 @@ namespace KVEC_application
 			Shape s = new Shape();
 			s.Width = b.Width;
 			s.Height = b.Height;
+			int[] pixels = new int[b.Width * b.Height];
+			using (Bitmap argb = new Bitmap(b.Width, b.Height, PixelFormat.Format32bppArgb))
+			{
+				using (Graphics g = Graphics.FromImage(argb)) g.DrawImage(b, 0, 0, b.Width, b.Height);
+				BitmapData d = argb.LockBits(new Rectangle(0, 0, b.Width, b.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+				for (int y = 0; y < b.Height; y++)
+					Marshal.Copy(new IntPtr(d.Scan0.ToInt64() + (long)y * d.Stride), pixels, y * b.Width, b.Width);
+				argb.UnlockBits(d);
+			}
 			Dictionary<long, int[]> open = new Dictionary<long, int[]>();
 			for (int y = 0; y < b.Height; y++)
 			{
@@ -471,14 +480,14 @@ namespace KVEC_application
 				Dictionary<long, int[]> next = new Dictionary<long, int[]>();
 				for (int x = 0; x < b.Width; )
 				{
-					int argb = b.GetPixel(x, y).ToArgb();
+					int colour = pixels[y * b.Width + x];
 					int x0 = x;
-					while (x < b.Width && b.GetPixel(x, y).ToArgb() == argb) x++;
-					if ((argb >> 24) == 0) continue;
-					long key = ((long)x0 << 32) | (uint)(x - x0) ^ ((long)argb << 16);
+					while (x < b.Width && pixels[y * b.Width + x] == colour) x++;
+					if ((colour >> 24) == 0) continue;
+					long key = ((long)x0 << 32) | (uint)(x - x0);
 					int[] rect;
-					if (open.TryGetValue(key, out rect) && rect[4] == argb) rect[3]++;
-					else s.Rects.Add(rect = new int[] { x0, y, x - x0, 1, argb });
+					if (open.TryGetValue(key, out rect) && rect[4] == colour) rect[3]++;
+					else s.Rects.Add(rect = new int[] { x0, y, x - x0, 1, colour });
 					next[key] = rect;
 				}
 				open = next;
@@ -570,7 +579,6 @@ namespace KVEC_application
 				if (CheckFileType(file) > 0)
 				{
 					read_raster_input_file = copy;
-					File.Copy(file, copy, true);
 					using (Bitmap b = new Bitmap(file)) b.Save(displayFile, ImageFormat.Png);
 				}
 				else

@@ -20,7 +20,7 @@ namespace KVEC_application.Tests
 		/// <summary>
 		/// Runs the action, closing every message box it shows with the answer; returns their texts.
 		/// </summary>
-		public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK)
+		public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK, string file = null)
 		{
 			List<string> texts = new List<string>();
 			Timer timer = new Timer();
@@ -32,6 +32,13 @@ namespace KVEC_application.Tests
 					{
 						texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
 						f.DialogResult = answer;
+					}
+					else if (f.GetType().Name == "DialogForm" && f.Visible && file != null)
+					{
+						// a file dialog: type the name and accept
+						foreach (Control c in f.Controls)
+							if (c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList) c.Text = file;
+						f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "OK").PerformClick();
 					}
 			};
 			timer.Start();
@@ -48,6 +55,7 @@ namespace KVEC_application.Tests
 		{
 			Main_FRM mf = null;
 			Messages(() => mf = new Main_FRM(null));
+			mf.Show();
 			mf.settingsForm = new Settings_FRM(mf, Kvec_lib.pointer_ipar_conv, Kvec_lib.pointer_ipar_conv_comment,
 				ref Kvec_lib.kvec_parameter_conv, ref Kvec_lib.kvec_parameter_conv_comment);
 			mf.SeqSettingsForm = new SeqSettings_FRM(mf);
@@ -60,7 +68,7 @@ namespace KVEC_application.Tests
 			MethodInfo m = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
 				.First(x => x.Name == method && x.GetParameters().Length == args.Length);
 			try { return m.Invoke(target, args); }
-			catch (TargetInvocationException e) { throw e.InnerException; }
+			catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
 		}
 
 		public static T Field<T>(object target, string name)
