@@ -48,9 +48,9 @@ namespace KVEC_application
 
 		/// <summary>
 		/// The engine's input parameters. Every value has its *_isdefault flag: 1 means the
-		/// engine's default is in force.
+		/// engine's default is in force. Its one text, func, is kept in 16-bit characters.
 		/// </summary>
-		[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+		[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
 		public struct vi
 		{
 			public short use, use_isdefault, centerline, centerline_isdefault, sort, sort_isdefault;

@@ -52,8 +52,8 @@ namespace KVEC_application {
 		}
 		
 		/// <summary>
-		/// The trailing backslash is required because paths are built by string concatenation.
+		/// The trailing separator is required because paths are built by string concatenation.
 		/// </summary>
-		private static string name = "_kvec_\\";
+		private static string name = "_kvec_" + Path.DirectorySeparatorChar;
 	}
 }

@@ -177,7 +177,7 @@ namespace KVEC_application
 			v.random_colordepth = 24;
 			v.random_imagetype = 2;
 			v.colsep = 1;
-			v.gui_viewer_type = 2;
+			v.gui_viewer_type = 1;
 			Marshal.StructureToPtr(v, ipar, true);
 			if (iparComment != IntPtr.Zero)
 				Marshal.StructureToPtr(new vi_comment(), iparComment, true);
@@ -250,7 +250,7 @@ namespace KVEC_application
 		private static string formatValue(object value)
 		{
 			if (value is RGBQUAD) { RGBQUAD q = (RGBQUAD)value; return q.rgbRed + "," + q.rgbGreen + "," + q.rgbBlue; }
-			if (value is char[]) return new string((char[])value).TrimEnd('\0');
+			if (value is char[]) return cstr((char[])value);
 			if (value is Array)
 			{
 				StringBuilder s = new StringBuilder();
@@ -258,6 +258,14 @@ namespace KVEC_application
 				return s.ToString();
 			}
 			return Convert.ToString(value, CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>The text of a C string buffer, up to its first NUL.</summary>
+		private static string cstr(char[] chars)
+		{
+			string s = new string(chars);
+			int end = s.IndexOf('\0');
+			return end < 0 ? s : s.Substring(0, end);
 		}
 
 		/// <summary>
@@ -547,7 +555,7 @@ namespace KVEC_application
 		private static void plot(Graphics g, int w, int h, vi v)
 		{
 			g.Clear(Color.FromArgb(v.graph_bkcolor.rgbRed, v.graph_bkcolor.rgbGreen, v.graph_bkcolor.rgbBlue));
-			NCalc.Expression e = new NCalc.Expression(new string(v.func).TrimEnd('\0'), NCalc.ExpressionOptions.IgnoreCaseAtBuiltInFunctions);
+			NCalc.Expression e = new NCalc.Expression(cstr(v.func), NCalc.ExpressionOptions.IgnoreCaseAtBuiltInFunctions);
 			e.Parameters["pi"] = Math.PI;
 			List<PointF> points = new List<PointF>();
 			int n = Math.Max(2, v.graph_nstep);
@@ -579,7 +587,8 @@ namespace KVEC_application
 				if (CheckFileType(file) > 0)
 				{
 					read_raster_input_file = copy;
-					using (Bitmap b = new Bitmap(file)) b.Save(displayFile, ImageFormat.Png);
+					using (Bitmap b = new Bitmap(new MemoryStream(File.ReadAllBytes(file))))
+					using (Stream st = File.Create(displayFile)) b.Save(st, ImageFormat.Png);
 				}
 				else
 				{
@@ -696,7 +705,8 @@ namespace KVEC_application
 				case 30: File.WriteAllBytes(file, swf(s)); return true;
 				case -9: case -10: case -18: case -34:
 					using (Bitmap b = render(s))
-						b.Save(file, format == -9 ? ImageFormat.Bmp : format == -10 ? ImageFormat.Tiff : format == -18 ? ImageFormat.Jpeg : ImageFormat.Png);
+					using (Stream st = File.Create(file))
+						b.Save(st, format == -9 ? ImageFormat.Bmp : format == -10 ? ImageFormat.Tiff : format == -18 ? ImageFormat.Jpeg : ImageFormat.Png);
 					return true;
 			}
 			debug("output format " + format + " is not supported by this engine");
@@ -850,7 +860,7 @@ namespace KVEC_application
 			using (Bitmap b = new Bitmap(64, 64))
 			{
 				using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.FromArgb(240, 240, 232));
-				b.Save(path, ImageFormat.Jpeg);
+				using (Stream st = File.Create(path)) b.Save(st, ImageFormat.Jpeg);
 			}
 		}
 

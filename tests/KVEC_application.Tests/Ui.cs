@@ -54,6 +54,7 @@ namespace KVEC_application.Tests
 		public static Main_FRM Start()
 		{
 			Main_FRM mf = null;
+			Kvec_lib.iRequestedVectorType = 2;
 			Messages(() => mf = new Main_FRM(null));
 			mf.Show();
 			mf.settingsForm = new Settings_FRM(mf, Kvec_lib.pointer_ipar_conv, Kvec_lib.pointer_ipar_conv_comment,
