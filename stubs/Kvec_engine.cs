@@ -158,6 +158,7 @@ namespace KVEC_application
 			v.tiff_XResolution = v.tiff_YResolution = 72;
 			v.kvc_bufsize = 65536;
 			v.swf_format = 6;
+			v.swf_compress = 1;
 			v.jpeg_quality = 75;
 			v.png_Bit_depth = 24;
 			v.png_Color_type = 2;

@@ -20,7 +20,7 @@ namespace KVEC_application.Tests
 		/// <summary>
 		/// Runs the action, closing every message box it shows with the answer; returns their texts.
 		/// </summary>
-		public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK, string file = null)
+		public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK, string file = null, Action<Form> dialog = null)
 		{
 			List<string> texts = new List<string>();
 			Timer timer = new Timer();
@@ -40,6 +40,8 @@ namespace KVEC_application.Tests
 							if (c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList) c.Text = file;
 						f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "OK").PerformClick();
 					}
+					else if (f.Modal && f.Visible && dialog != null && f.GetType().Name != "MessageBoxForm" && f.GetType().Name != "DialogForm")
+						dialog(f);
 			};
 			timer.Start();
 			try { action(); }

@@ -1,0 +1,110 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace KVEC_application.Tests
+{
+	public class SettingsTests
+	{
+		/// <summary>Writes the comment into the comment editor and confirms it.</summary>
+		static Action<Form> Comment(string text)
+		{
+			return f =>
+			{
+				Ui.Field<TextBox>(f, "textBox_comment").Text = text;
+				Ui.Call(f, "button_comment_OK_Click", null, EventArgs.Empty);
+			};
+		}
+
+		[Fact]
+		public void Settings_are_applied_saved_reset_and_loaded_with_their_comments()
+		{
+			Main_FRM mf = Ui.Start();
+			string dir = Images.Folder(), par = Path.Combine(dir, "set.par");
+			string bmp = Images.Make(Path.Combine(dir, "in.bmp"), 10, 10, ImageFormat.Bmp, Color.Red);
+			Ui.Messages(() => Ui.Call(mf, "menuItem_open_Click", null, null), file: bmp);
+			Ui.Call(mf, "menuItem_setting_Click", null, null);
+			Settings_FRM s = mf.settingsForm;
+
+			Ui.Field<CheckBox>(s, "checkBox_lwidth").Checked = true;
+			Ui.Field<TextBox>(s, "textBox_lwidth").Text = "7";
+			Ui.Field<CheckBox>(s, "checkBox_SWF_compression").Checked = false;
+			s.comboBox_format.SelectedIndex = s.comboBox_format.Items.IndexOf("SVG");
+			Ui.Messages(() => Ui.Call(s, "label_format_DoubleClick", null, EventArgs.Empty), dialog: Comment("vector, please"));
+			Assert.Equal("vector, please", ((ToolTip)typeof(Settings_FRM).GetField("ToolTip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).GetToolTip(Ui.Field<Label>(s, "label_format")));
+			Assert.Empty(Ui.Messages(() => s.button_apply_Click(null, null)));
+			Assert.Equal(7, Kvec_lib.kvec_parameter_conv.linewidth);
+			Assert.Equal(0, Kvec_lib.kvec_parameter_conv.swf_compress);
+			Assert.Equal(29, Kvec_lib.kvec_parameter_conv.format);
+			Assert.Equal("#vector, please", Kvec_lib.kvec_parameter_conv_comment.format);
+
+			Ui.Messages(() => Ui.Call(mf, "menuItem_saveSettings_Click", null, null), file: par);
+			Assert.True(File.Exists(par));
+
+			Ui.Messages(() => { Ui.Call(s, "button_reset_Click", null, EventArgs.Empty); s.button_apply_Click(null, null); });
+			Assert.Equal(0, Kvec_lib.kvec_parameter_conv.linewidth);
+			Assert.Equal(1, Kvec_lib.kvec_parameter_conv.swf_compress);
+			Assert.True(string.IsNullOrEmpty(Kvec_lib.kvec_parameter_conv_comment.format));
+			Assert.Equal("", Kvec_lib.source_file);
+
+			Ui.Messages(() => Ui.Call(mf, "menuItem_loadSettings_Click", null, null), file: par);
+			Assert.Equal(7, Kvec_lib.kvec_parameter_conv.linewidth);
+			Assert.Equal(0, Kvec_lib.kvec_parameter_conv.swf_compress);
+			Assert.Equal(29, Kvec_lib.kvec_parameter_conv.format);
+			Assert.Equal("#vector, please", Kvec_lib.kvec_parameter_conv_comment.format);
+			Assert.Equal(bmp, Ui.Field<string>(mf, "input"));
+			Assert.Equal("INPUT (RASTER)", Ui.Field<Preview_FRM>(mf, "input_Form").Text);
+		}
+
+		[Fact]
+		public void A_letter_where_a_number_belongs_is_refused()
+		{
+			Main_FRM mf = Ui.Start();
+			Settings_FRM s = mf.settingsForm;
+			Ui.Field<CheckBox>(s, "checkBox_lwidth").Checked = true;
+			Ui.Field<TextBox>(s, "textBox_lwidth").Text = "x";
+			Assert.Contains("You must enter a valid value", Ui.Messages(() => s.button_apply_Click(null, null)));
+		}
+	
+		[Fact]
+		public void A_parameter_file_on_the_command_line_is_loaded_and_an_unreadable_one_changes_nothing()
+		{
+			Main_FRM mf = Ui.Start();
+			string dir = Images.Folder(), par = Path.Combine(dir, "cmd.par"), bad = Path.Combine(dir, "bad.par");
+			Kvec_lib.kvec_parameter_conv.quant = 77;
+			Kvec_lib.kvec_parameter_conv.quant_isdefault = 0;
+			Kvec_lib.saveParameter(ref Kvec_lib.kvec_parameter_conv, ref Kvec_lib.kvec_parameter_conv_comment,
+				Kvec_lib.pointer_ipar_conv, Kvec_lib.pointer_ipar_conv_comment, par, "", "");
+			Kvec_lib.kvec_parameter_conv.quant = 5;
+
+			Kvec_lib.source_file = par;
+			Ui.Messages(() => Ui.Call(mf, "Main_FRM_Load", null, EventArgs.Empty));
+			Assert.Equal(77, Kvec_lib.kvec_parameter_conv.quant);
+			Assert.Equal(par, Kvec_lib.parameter_file);
+
+			Debug_FRM debug = new Debug_FRM(mf);
+			File.WriteAllText(bad, "quant=many");
+			Ui.Messages(() => mf.settingsForm.loadSettings(bad, Kvec_lib.pointer_ipar_conv, Kvec_lib.pointer_ipar_conv_comment,
+				ref Kvec_lib.kvec_parameter_conv, ref Kvec_lib.kvec_parameter_conv_comment));
+			Assert.Equal(77, Kvec_lib.kvec_parameter_conv.quant);
+			Assert.Contains("could not read parameter file " + bad, debug.textBox_debug.Text);
+		}
+
+		[Fact]
+		public void The_engine_check_accepts_its_defaults_and_refuses_a_format_it_does_not_list()
+		{
+			Main_FRM mf = Ui.Start();
+			Debug_FRM debug = new Debug_FRM(mf);
+			Kvec_lib.MakeDefaultInputPar(Kvec_lib.pointer_ipar_temp, IntPtr.Zero);
+			Kvec_lib.getDefaultParameter(ref Kvec_lib.kvec_parameter_temp, Kvec_lib.pointer_ipar_temp);
+			Assert.True(Kvec_lib.checkInputParameter_temp());
+
+			Kvec_lib.kvec_parameter_temp.format = 12;
+			Assert.False(Kvec_lib.checkInputParameter_temp());
+			Assert.Contains("illegal parameter value: format 12", debug.textBox_debug.Text);
+		}
+	}
+}
