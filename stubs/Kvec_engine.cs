@@ -224,6 +224,12 @@ namespace KVEC_application
 				for (int i = 0; i < v.ilist_len && i < 256; i++)
 					if (v.ilist[i] < 0 || v.ilist[i] > 41) error = "ilist";
 			if (error != null) debug("illegal parameter value: " + error);
+			// HTML output with the html options at their default: all of them on
+			else if (v.format == -35 && v.html == 0 && v.html_isdefault == 1)
+			{
+				v.html = 63;
+				Marshal.StructureToPtr(v, ipar, true);
+			}
 			return error == null;
 		}
 
@@ -667,10 +673,14 @@ namespace KVEC_application
 			}
 		}
 
-		/// <summary>Reads, converts and writes in one call, in the format of kvec_parameter_conv.</summary>
+		/// <summary>
+		/// Reads, converts and writes in one call, in the format of kvec_parameter_conv. With html
+		/// options it also writes the images the batch's pages link to (see htmlImages).
+		/// </summary>
 		public static bool ReadConvWrite(string input, string output, out double pwd, out double phd)
 		{
 			pwd = phd = 0;
+			mid_image_file = high_image_file = "";
 			try
 			{
 				Marshal.StructureToPtr(kvec_parameter_conv, pointer_ipar_conv, true);
@@ -678,7 +688,10 @@ namespace KVEC_application
 				Shape s = load(input, v);
 				pwd = s.Width;
 				phd = s.Height;
-				return write(s, v.format, output);
+				output = output.Replace('\\', Path.DirectorySeparatorChar);
+				if (!write(s, v.format, output)) return false;
+				if (v.html != 0) htmlImages(input, output, s, v);
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -688,8 +701,47 @@ namespace KVEC_application
 		}
 
 		/// <summary>
+		/// The images of an HTML page, beside the output: html bits 1-3 the source image
+		/// (name_source, 2: in the output format, else a copy of the input), bits 4-12 the
+		/// screen-size image (name_screen, 8: in the output format, else JPEG), bits 16-48 the
+		/// preview previe_name (a JPEG for HTM output), 54 pixels or the xdim x ydim cell.
+		/// </summary>
+		private static void htmlImages(string input, string output, Shape s, vi v)
+		{
+			string dir = Path.GetDirectoryName(output), name = Path.GetFileNameWithoutExtension(output);
+			int image = v.format == -35 ? -34 : v.format;
+			string ext = v.format == -35 ? ".png" : Path.GetExtension(output);
+			if ((v.html & 3) == 2 || (v.html & 3) != 0 && !File.Exists(input))
+				write(s, image, high_image_file = Path.Combine(dir, name + "_source" + ext));
+			else if ((v.html & 3) != 0)
+				File.Copy(input, high_image_file = Path.Combine(dir, name + "_source" + Path.GetExtension(input)), true);
+			if ((v.html & 12) == 8)
+				write(scale(s, 640, 480), image, mid_image_file = Path.Combine(dir, name + "_screen" + ext));
+			else if ((v.html & 12) != 0)
+				write(scale(s, 640, 480), -18, mid_image_file = Path.Combine(dir, name + "_screen.jpg"));
+			if ((v.html & 48) != 0)
+			{
+				string preview = Path.Combine(dir, "previe_" + Path.GetFileName(output));
+				int w = 54, h = 54;
+				if ((v.html & 48) == 32 && v.xdim_isdefault == 0 && v.ydim_isdefault == 0) { w = v.xdim; h = v.ydim; }
+				if (v.format == -35) write(scale(s, w, h), -18, Path.ChangeExtension(preview, ".jpg"));
+				else write(scale(s, w, h), image, preview);
+			}
+		}
+
+		/// <summary>The shape drawn to fit w x h, traced again.</summary>
+		private static Shape scale(Shape s, int w, int h)
+		{
+			double f = Math.Min(1.0, Math.Min((double)w / s.Width, (double)h / s.Height));
+			using (Bitmap full = render(s))
+			using (Bitmap small = new Bitmap(full, Math.Max(1, (int)(s.Width * f)), Math.Max(1, (int)(s.Height * f))))
+				return trace(small);
+		}
+
+		/// <summary>
 		/// Writes the shape in a format: SVG 29, SVGZ 33, SWF 30, BMP -9, TIFF -10, JPEG -18, PNG
-		/// -34. Every other format is beyond this engine: false, with a debug line.
+		/// -34, HTM -35 (a page showing the image, written beside it as PNG). Every other format
+		/// is beyond this engine: false, with a debug line.
 		/// </summary>
 		private static bool write(Shape s, int format, string file)
 		{
@@ -704,6 +756,11 @@ namespace KVEC_application
 					}
 					return true;
 				case 30: File.WriteAllBytes(file, swf(s)); return true;
+				case -35:
+					string png = Path.ChangeExtension(file, ".png");
+					write(s, -34, png);
+					File.WriteAllText(file, "<html><body><img src=\"" + Path.GetFileName(png) + "\"></body></html>\n");
+					return true;
 				case -9: case -10: case -18: case -34:
 					using (Bitmap b = render(s))
 					using (Stream st = File.Create(file))
