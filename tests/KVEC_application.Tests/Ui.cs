@@ -28,7 +28,6 @@ namespace KVEC_application.Tests
 			timer.Tick += delegate
 			{
 				foreach (Form f in new ArrayList(Application.OpenForms))
-				foreach (Form f in new ArrayList(Application.OpenForms))
 					if (f.GetType().Name == "MessageBoxForm" && f.Visible)
 					{
 						texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
