@@ -875,7 +875,8 @@ namespace KVEC_application
 			}
 			if (checkBox_OutFilename.Checked && textBox_OutputFilename_Text.Length > 0)
 			{
-				Kvec_lib.SeqInfo.OutputFile = Path.GetDirectoryName(textBox_OutputFilename_Text)+"\\" + textBox_OutputFilename.Text;
+				// The frames are read back with Image.FromFile, which needs the host's separator.
+				Kvec_lib.SeqInfo.OutputFile = Path.GetDirectoryName(textBox_OutputFilename_Text) + Path.DirectorySeparatorChar + textBox_OutputFilename.Text;
 			}
 			if (textBox_start_parameter_Text.Length > 0) 
 			{
@@ -1001,6 +1002,7 @@ namespace KVEC_application
 				}
 				((Main_FRM)MdiParent).menuItem_sequence.Enabled =  false;       
 				((Main_FRM)MdiParent).toolBarButton_sequence.Enabled = false; 
+				return;
 			}
 
 			//Avi convert

@@ -23,6 +23,8 @@ namespace KVEC_application.Tests
 		public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK, string file = null, Action<Form> dialog = null)
 		{
 			List<string> texts = new List<string>();
+			// the answers for the file dialogs, one by one (the last serves the rest)
+			Queue<string> files = new Queue<string>((file ?? "").Split('|'));
 			Timer timer = new Timer();
 			timer.Interval = 100;
 			timer.Tick += delegate
@@ -36,8 +38,9 @@ namespace KVEC_application.Tests
 					else if (f.GetType().Name == "DialogForm" && f.Visible && file != null)
 					{
 						// a file dialog: type the name and accept
+						string name = files.Count > 1 ? files.Dequeue() : files.Peek();
 						foreach (Control c in f.Controls)
-							if (c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList) c.Text = file;
+							if (c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList) c.Text = name;
 						f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "OK").PerformClick();
 					}
 					else if (f.Modal && f.Visible && dialog != null && f.GetType().Name != "MessageBoxForm" && f.GetType().Name != "DialogForm")
