@@ -3341,7 +3341,8 @@ namespace KVEC_application
 		private void menuItem_debug_Click(object sender, System.EventArgs e)
 		{
 			// debug form
-			new Debug_FRM(this);
+			menuItem_debug.Enabled = false;
+			new Debug_FRM(this).Closed += new EventHandler(debug_Form_Closed);
 		} // menuItem_debug_Click
 
 		// HELP-MENU - START//

@@ -43,7 +43,7 @@ namespace KVEC_application.Tests
 							if (c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList) c.Text = name;
 						f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "OK").PerformClick();
 					}
-					else if (f.Modal && f.Visible && dialog != null && f.GetType().Name != "MessageBoxForm" && f.GetType().Name != "DialogForm")
+					else if (f.Modal && f.Visible && dialog != null && f.GetType().Name != "MessageBoxForm")
 						dialog(f);
 			};
 			timer.Start();
