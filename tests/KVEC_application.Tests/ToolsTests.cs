@@ -110,6 +110,12 @@ namespace KVEC_application.Tests
 			Assert.Equal(new[] { "registration error: Invalid registration key" },
 				Ui.Messages(() => Ui.Call(register, "button_Registration_Apply_Click", null, EventArgs.Empty)));
 			Assert.Equal(0, Kvec_lib.QuerySysDebug(11));
+			// a key file found by the search fills the fields with what the engine reads: no key
+			string key = Path.Combine(Images.Folder(), "my.key");
+			File.WriteAllText(key, "key");
+			Ui.Messages(() => Ui.Call(register, "button_Register_Browse_Key_Click", null, EventArgs.Empty), file: key);
+			Assert.Equal("0", Ui.Field<TextBox>(register, "textBox_Registration_code").Text);
+			Assert.Equal(key, Ui.Field<TextBox>(register, "textBox_Register_name_keyfile").Text);
 
 			string dll = null, support = null;
 			Ui.Messages(() => Ui.Call(mf, "menuItem_version_Click", null, null), dialog: f =>
@@ -121,6 +127,14 @@ namespace KVEC_application.Tests
 			Assert.Equal("KVEC DLL: 1.0", dll);
 			Assert.Contains("FUNCTION: 1", support);
 			Assert.Contains("OEMSTATUS: 0", support);
+		}
+
+		[Fact]
+		public void Known_bugs_are_shown()
+		{
+			Main_FRM mf = Ui.Start();
+			var shown = Ui.Messages(() => Ui.Call(mf, "menuItem_Info_Bugs_Click", null, null));
+			Assert.Contains(shown, m => m.Contains("Background conversion ('GO!') is not stable"));
 		}
 
 		[Fact]
