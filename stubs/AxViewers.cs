@@ -23,9 +23,7 @@ namespace AxShockwaveFlashObjects
 		public ContainerControl ContainingControl { get; set; }
 		public AxHost.State OcxState { get; set; }
 		public int ScaleMode { get; set; }
-		/// <summary>The movie loaded, by layer 0.</summary>
-		public string Movie { get; private set; }
-		public void LoadMovie(int layer, string url) { Movie = url; }
+		public void LoadMovie(int layer, string url) { }
 		public void BeginInit() { }
 		public void EndInit() { }
 	}

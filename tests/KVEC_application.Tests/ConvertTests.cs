@@ -18,8 +18,7 @@ namespace KVEC_application.Tests
 		{
 			Main_FRM mf = Ui.Start();
 			bmp = Images.Make(Path.Combine(Images.Folder(), "in.bmp"), 30, 20, ImageFormat.Bmp, Three);
-			string file = bmp;
-			Ui.Messages(() => Ui.Call(mf, "menuItem_open_Click", null, null), file: file);
+			Ui.Open(mf, bmp);
 			return mf;
 		}
 

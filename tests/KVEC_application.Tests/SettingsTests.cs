@@ -25,7 +25,7 @@ namespace KVEC_application.Tests
 			Main_FRM mf = Ui.Start();
 			string dir = Images.Folder(), par = Path.Combine(dir, "set.par");
 			string bmp = Images.Make(Path.Combine(dir, "in.bmp"), 10, 10, ImageFormat.Bmp, Color.Red);
-			Ui.Messages(() => Ui.Call(mf, "menuItem_open_Click", null, null), file: bmp);
+			Ui.Open(mf, bmp);
 			Ui.Call(mf, "menuItem_setting_Click", null, null);
 			Settings_FRM s = mf.settingsForm;
 

@@ -15,7 +15,7 @@ namespace KVEC_application.Tests
 		{
 			Main_FRM mf = Ui.Start();
 			string bmp = Images.Make(Path.Combine(Images.Folder(), "in.bmp"), w, h, ImageFormat.Bmp, Color.Red, Color.Blue);
-			Ui.Messages(() => Ui.Call(mf, "menuItem_open_Click", null, null), file: bmp);
+			Ui.Open(mf, bmp);
 			return mf;
 		}
 

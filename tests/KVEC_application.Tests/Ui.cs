@@ -68,6 +68,12 @@ namespace KVEC_application.Tests
 			return mf;
 		}
 
+		/// <summary>File > Open with the file chosen in its dialog.</summary>
+		public static void Open(Main_FRM mf, string file)
+		{
+			Messages(() => Call(mf, "menuItem_open_Click", null, null), file: file);
+		}
+
 		/// <summary>Calls a method of the form (a handler, mostly) by name.</summary>
 		public static object Call(object target, string method, params object[] args)
 		{
