@@ -3637,7 +3637,7 @@ namespace KVEC_application
 				Kvec_lib.save_raster_output_file = tmpStr;
 				Kvec_lib.source_file = Kvec_lib.read_raster_input_file;
 
-				tmpStr = Kvec_lib.display_raster_input_file;
+				tmpStr = Kvec_lib.display_raster_output_file;
 				Kvec_lib.display_raster_input_file = Kvec_lib.display_raster_output_file;
 				Kvec_lib.display_raster_output_file = tmpStr;
 			}
@@ -3648,7 +3648,7 @@ namespace KVEC_application
 				Kvec_lib.save_vector_output_file = tmpStr;
 				Kvec_lib.source_file = Kvec_lib.read_vector_input_file;
 
-				tmpStr = Kvec_lib.display_vector_input_file;
+				tmpStr = Kvec_lib.display_vector_output_file;
 				Kvec_lib.display_vector_input_file = Kvec_lib.display_vector_output_file;
 				Kvec_lib.display_vector_output_file = tmpStr;
 			}

@@ -5,16 +5,14 @@ using static KVEC_application.Kvec_lib;
 namespace KVEC_application {
     public partial class Settings_FRM : System.Windows.Forms.Form {
         /// <summary>
-        /// Output format codes, one per position. The position in this array is the only link
-        /// between an entry and whatever list index selects it, so inserting, removing or
-        /// reordering an entry shifts every format after it.
+        /// Output formats, filled by the constructor from OFormat.getOTypes() in the order of
+        /// comboBox_format's items, so the combo box index is also the index into this array.
         /// </summary>
         private OFormat.OType[] oFormat;
 
         /// <summary>
-        /// Input format codes, kept apart from the output table. The first nine entries match the
-        /// output table by name, but later entries differ, so an index into one array must not be
-        /// used for the other.
+        /// Paper formats, filled by the constructor from PFormat.getPTypes() in the order of
+        /// comboBox_paper's items, so the combo box index is also the index into this array.
         /// </summary>
         private PFormat.PType[] pFormat;
 

@@ -74,12 +74,13 @@ namespace KVEC_application
 		/// <summary>
 		/// Engine slots: 11 registration (0 unregistered), 15/16 version and sub-version, 33-39 the
 		/// features (FUNCTION, MATH, NDIM, ZETAZEROS on; the OEM and admin slots off), 42-44 the
-		/// sequence mode, count and step set by SetSysDebug.
+		/// sequence mode, count and step set by SetSysDebug. Slot 11 always answers unregistered.
 		/// </summary>
 		public static int QuerySysDebug(int index)
 		{
 			switch (index)
 			{
+				case 11: return 0;
 				case 15: return 1;
 				case 16: return 0;
 				case 33: case 34: case 35: case 36: return 1;
@@ -88,8 +89,10 @@ namespace KVEC_application
 			return sysDebug.TryGetValue(index, out value) ? value : 0;
 		}
 
+		/// <summary>Keeps only the sequence slots 42-44, the ones the program writes.</summary>
 		public static void SetSysDebug(int index, int value)
 		{
+			if (index < 42 || index > 44) return;
 			sysDebug[index] = value;
 		}
 
