@@ -31,8 +31,7 @@ namespace KVEC_application
             // Editing starts from the stored comment; OK without edits stores it unchanged.
             textBox_comment.Text = Kvec_lib.SettingsToolTip;
 
-            // The form shows itself on construction, so callers get an already visible window.
-            this.Show();
+            // The form is not shown here: callers open it with ShowDialog.
         }
 
         private void button_comment_cancel_Click(object sender, EventArgs e)

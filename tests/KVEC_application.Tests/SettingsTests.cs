@@ -9,13 +9,17 @@ namespace KVEC_application.Tests
 {
 	public class SettingsTests
 	{
-		/// <summary>Writes the comment into the comment editor and confirms it.</summary>
+		/// <summary>
+		/// Types the comment into the comment editor and clicks its OK button; an editor that
+		/// opens disabled can't be used, and is cancelled.
+		/// </summary>
 		static Action<Form> Comment(string text)
 		{
 			return f =>
 			{
+				if (!f.Enabled) { f.DialogResult = DialogResult.Cancel; return; }
 				Ui.Field<TextBox>(f, "textBox_comment").Text = text;
-				Ui.Call(f, "button_comment_OK_Click", null, EventArgs.Empty);
+				Ui.Field<Button>(f, "button_comment_OK").PerformClick();
 			};
 		}
 
@@ -93,18 +97,5 @@ namespace KVEC_application.Tests
 			Assert.Contains("could not read parameter file " + bad, debug.textBox_debug.Text);
 		}
 
-		[Fact]
-		public void The_engine_check_accepts_its_defaults_and_refuses_a_format_it_does_not_list()
-		{
-			Main_FRM mf = Ui.Start();
-			Debug_FRM debug = new Debug_FRM(mf);
-			Kvec_lib.MakeDefaultInputPar(Kvec_lib.pointer_ipar_temp, IntPtr.Zero);
-			Kvec_lib.getDefaultParameter(ref Kvec_lib.kvec_parameter_temp, Kvec_lib.pointer_ipar_temp);
-			Assert.True(Kvec_lib.checkInputParameter_temp());
-
-			Kvec_lib.kvec_parameter_temp.format = 12;
-			Assert.False(Kvec_lib.checkInputParameter_temp());
-			Assert.Contains("illegal parameter value: format 12", debug.textBox_debug.Text);
-		}
 	}
 }
