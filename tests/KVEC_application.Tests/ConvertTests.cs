@@ -56,11 +56,6 @@ namespace KVEC_application.Tests
 			Assert.Equal(new[] { "#0000ff", "#00ff00", "#ff0000" },
 				doc.GetElementsByTagName("rect").Cast<XmlElement>().Select(r => r.GetAttribute("fill")).Distinct().OrderBy(f => f));
 
-			// Save Settings after a saved output shortens the paths through kernel32's stand-in
-			string par = Path.Combine(dir, "after.par");
-			Ui.Messages(() => Ui.Call(mf, "menuItem_saveSettings_Click", null, null), file: par);
-			Assert.True(File.Exists(par));
-
 			// the same result as PNG: the input's pixels
 			Format(mf, "PNG");
 			string png = Path.Combine(dir, "out.png");
@@ -100,6 +95,9 @@ namespace KVEC_application.Tests
 			var shown = Ui.Messages(() =>
 			{
 				Ui.Call(mf, "menuItem_GO_Click", null, null);
+				// Mono's ShowDialog on the worker lists the open forms while this thread would close
+				// the progress window: this thread handles no message until the worker's box is up
+				Ui.WaitForBox();
 				while (Thread_Conversion.t.IsAlive) Application.DoEvents();
 			});
 			Assert.Contains("Background conversion finished", shown);

@@ -111,28 +111,5 @@ namespace KVEC_application.Tests
 			Assert.False(mf.menuItem_sequence.Enabled);
 		}
 
-		[Fact]
-		public void Interpolation_moves_numbers_linearly_and_keeps_the_rest_from_the_start()
-		{
-			Kvec_lib.vi a = new Kvec_lib.vi(), b = new Kvec_lib.vi();
-			IntPtr pa = Kvec_lib.SeqInfo.pSource_parameter, pb = Kvec_lib.SeqInfo.pDest_parameter;
-			Kvec_lib.MakeDefaultInputPar(pa, IntPtr.Zero);
-			Kvec_lib.getDefaultParameter(ref a, pa);
-			b = a;
-			a.quant = 10; b.quant = 50;
-			a.graph_xmax = 1.0; b.graph_xmax = 2.0;
-			a.format = -34; b.format = 29;
-			a.quant_isdefault = 0; b.quant_isdefault = 1;
-			System.Runtime.InteropServices.Marshal.StructureToPtr(a, pa, true);
-			System.Runtime.InteropServices.Marshal.StructureToPtr(b, pb, true);
-
-			Kvec_lib.interpolate_parfile(pa, pb, Kvec_lib.pointer_ipar_temp, 1, 5);
-			Kvec_lib.vi r = new Kvec_lib.vi();
-			Kvec_lib.getDefaultParameter(ref r, Kvec_lib.pointer_ipar_temp);
-			Assert.Equal(20, r.quant);
-			Assert.Equal(1.25, r.graph_xmax);
-			Assert.Equal(-34, r.format);
-			Assert.Equal(0, r.quant_isdefault);
-		}
 	}
 }

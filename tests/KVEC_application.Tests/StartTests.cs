@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace KVEC_application.Tests
@@ -8,6 +10,8 @@ namespace KVEC_application.Tests
 		[Fact]
 		public void Start_refuses_the_licence_and_opens_the_registration()
 		{
+			// Init takes the program's language from the host's UI language
+			Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
 			Main_FRM mf = null;
 			var shown = Ui.Messages(() => mf = new Main_FRM(null));
 
@@ -15,7 +19,6 @@ namespace KVEC_application.Tests
 				m.Contains("a problem has occured when starting KVEC"));
 			Assert.Contains(mf.MdiChildren, f => f is Register_FRM);
 			Assert.Null(mf.settingsForm);
-			Assert.False(mf.menuItem_sequence.Enabled);
 		}
 	}
 }

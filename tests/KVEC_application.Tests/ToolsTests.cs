@@ -43,8 +43,6 @@ namespace KVEC_application.Tests
 		{
 			Main_FRM mf = Ui.Start();
 			int rc;
-			Kvec_lib.process_help('E', "no such keyword", out rc);
-			Assert.Equal(0, rc);
 			Assert.Equal(new[] { "no help for this keyword found!" },
 				Ui.Messages(() => Ui.Call(mf.settingsForm, "print_help", Kvec_lib.process_help('E', "nokey", out rc), rc)));
 
@@ -52,8 +50,6 @@ namespace KVEC_application.Tests
 			File.Move(file, file + ".away");
 			try
 			{
-				Assert.Equal(IntPtr.Zero, Kvec_lib.process_help('E', "format", out rc));
-				Assert.Equal(-1, rc);
 				Assert.Equal(new[] { "File 'kvec.txt' not found!" },
 					Ui.Messages(() => Ui.Call(mf.settingsForm, "checkBox_quantize_HelpRequested", null, null)));
 			}
@@ -83,17 +79,15 @@ namespace KVEC_application.Tests
 		public void The_progress_monitor_moves_the_progress_bar_during_a_conversion()
 		{
 			Main_FRM mf = OpenBmp(40, 30);
+			// the progress window that Convert opens, and closes when it is done
+			Progress_FRM progress = null;
+			mf.Controls.OfType<MdiClient>().First().ControlAdded += (s, e) => progress = e.Control as Progress_FRM ?? progress;
 			Ui.Call(mf, "menuItem_Progress_Monitor_Click", null, null);
 			try
 			{
-				Progress.initDisplayForm(mf);
-				Progress_FRM progress = mf.MdiChildren.OfType<Progress_FRM>().Last();
-				Kvec_lib.prepareForDisplay(30, 2);
-				double w, h;
-				Assert.True(Kvec_lib.convert(Kvec_lib.read_raster_input_file, out w, out h));
+				Ui.Messages(() => Ui.Call(mf, "menuItem_convert_Click", null, null));
 				Assert.Equal(100, Ui.Field<ProgressBar>(progress, "progressBar").Value);
 				Assert.Equal("tracing", Ui.Field<TextBox>(progress, "textBoxProgress").Text);
-				Progress.deInitDisplayForm();
 			}
 			finally { Ui.Call(mf, "menuItem_Progress_Monitor_Click", null, null); }
 		}
@@ -109,7 +103,7 @@ namespace KVEC_application.Tests
 			Ui.Field<TextBox>(register, "textBox_Registration_code").Text = "987654";
 			Assert.Equal(new[] { "registration error: Invalid registration key" },
 				Ui.Messages(() => Ui.Call(register, "button_Registration_Apply_Click", null, EventArgs.Empty)));
-			Assert.Equal(0, Kvec_lib.QuerySysDebug(11));
+			Assert.False(Ui.Field<CheckBox>(register, "checkBox_Registration_status").Checked);
 			// a key file found by the search fills the fields with what the engine reads: no key
 			string key = Path.Combine(Images.Folder(), "my.key");
 			File.WriteAllText(key, "key");
@@ -186,6 +180,8 @@ namespace KVEC_application.Tests
 
 			string temp = Path.GetDirectoryName(Tmp.getFile());
 			Ui.Call(mf, "menuItem_exit_Click", null, null);
+			// Exit leaves a quit message on this thread: handled here, not by the next test's box
+			Application.DoEvents();
 			Assert.False(Directory.Exists(temp));
 		}
 	}

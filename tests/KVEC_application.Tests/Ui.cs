@@ -59,6 +59,7 @@ namespace KVEC_application.Tests
 		public static Main_FRM Start()
 		{
 			Main_FRM mf = null;
+			System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
 			Kvec_lib.iRequestedVectorType = 2;
 			Messages(() => mf = new Main_FRM(null));
 			mf.Show();
@@ -66,6 +67,21 @@ namespace KVEC_application.Tests
 				ref Kvec_lib.kvec_parameter_conv, ref Kvec_lib.kvec_parameter_conv_comment);
 			mf.SeqSettingsForm = new SeqSettings_FRM(mf);
 			return mf;
+		}
+
+		/// <summary>
+		/// Waits, handling no message, until another thread's message box is shown (10 s at most).
+		/// Forms are only added meanwhile, so the list is read by index.
+		/// </summary>
+		public static void WaitForBox()
+		{
+			for (int wait = 0; wait < 1000; wait++)
+			{
+				FormCollection forms = Application.OpenForms;
+				for (int i = 0; i < forms.Count; i++)
+					if (forms[i].GetType().Name == "MessageBoxForm" && forms[i].Visible) return;
+				System.Threading.Thread.Sleep(10);
+			}
 		}
 
 		/// <summary>File > Open with the file chosen in its dialog.</summary>
