@@ -74,13 +74,12 @@ namespace KVEC_application
 		/// <summary>
 		/// Engine slots: 11 registration (0 unregistered), 15/16 version and sub-version, 33-39 the
 		/// features (FUNCTION, MATH, NDIM, ZETAZEROS on; the OEM and admin slots off), 42-44 the
-		/// sequence mode, count and step set by SetSysDebug. Slot 11 always answers unregistered.
+		/// sequence mode, count and step set by SetSysDebug.
 		/// </summary>
 		public static int QuerySysDebug(int index)
 		{
 			switch (index)
 			{
-				case 11: return 0;
 				case 15: return 1;
 				case 16: return 0;
 				case 33: case 34: case 35: case 36: return 1;
