@@ -3472,7 +3472,8 @@ namespace KVEC_application
 
 			// depending on active child --> update ZOOM-options
 
-			if (typeof(Preview_FRM)==ActiveMdiChild.GetType())
+			if (typeof(Preview_FRM)==ActiveMdiChild.GetType() && 
+				((Preview_FRM)ActiveMdiChild).canZoomOriginal())
 			{
 				toolBarButton_zoomOriginal.Enabled = true;
 				menuItem_zoomOriginal.Enabled = true;

@@ -487,6 +487,10 @@ namespace KVEC_application {
 			else return true;
 		}
 		
+		public bool canZoomOriginal() {
+			return !isNullPicture;
+		}
+		
 		public bool canZoomIn() {
 			// The check happens before the next multiply, so one more step is allowed past 8. For
 			// example, 6.85 gives about 11.09.

@@ -516,7 +516,8 @@ namespace KVEC_application
 		/// <summary>
 		/// The generated input: "null" a raster test image (random_imagetype 0-2 noise in black and
 		/// white, grey or colour, else colour bars) of xdim x ydim in random_colordepth; "vnull" the
-		/// function plot of func (random_imagetype 800 and above) or random shapes.
+		/// function plot of func when the program has set one (func_isdefault 0) or random_imagetype
+		/// is 800 and above, else random shapes.
 		/// </summary>
 		private static Bitmap generate(string name, vi v)
 		{
@@ -525,7 +526,7 @@ namespace KVEC_application
 			Random random = new Random(v.random_imagetype);
 			using (Graphics g = Graphics.FromImage(b))
 			{
-				if (name == "vnull" && v.random_imagetype >= 800)
+				if (name == "vnull" && (v.func_isdefault == 0 || v.random_imagetype >= 800))
 				{
 					plot(g, w, h, v);
 					return b;

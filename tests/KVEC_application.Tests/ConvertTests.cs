@@ -138,17 +138,31 @@ namespace KVEC_application.Tests
 			Assert.Equal("w: 40", Output(mf).panel_image_width.Text);
 			Assert.Equal("h: 30", Output(mf).panel_image_height.Text);
 
-			Kvec_lib.kvec_parameter_conv.random_imagetype = 801;
-			Kvec_lib.kvec_parameter_conv.graph_color = new Kvec_lib.RGBQUAD(255, 0, 0);
-			Kvec_lib.kvec_parameter_conv.func = "2*x".PadRight(2048, '\0').ToCharArray();
-			Kvec_lib.kvec_parameter_conv.graph_xmin = Kvec_lib.kvec_parameter_conv.graph_ymin = -1;
-			Kvec_lib.kvec_parameter_conv.graph_xmax = Kvec_lib.kvec_parameter_conv.graph_ymax = 1;
-			Ui.Messages(() => { mf.InputImage_Show("vnull"); Ui.Call(mf, "menuItem_convert_Click", null, null); });
+			// the user's function: ENABLE PLOT, the range boxes (-10 to 10) and the formula, then Ok
+			Ui.Call(mf, "menuItem_setting_Click", null, null);
+			Settings_FRM s = mf.settingsForm;
+			foreach (string box in new[] { "func", "xmin", "xmax", "ymin", "ymax" })
+				Ui.Field<CheckBox>(s, "checkBox_graph_" + box).Checked = true;
+			Ui.Field<TextBox>(s, "textBox_graph_func").Text = "x*x/10";
+			s.comboBox_format.SelectedIndex = s.comboBox_format.Items.IndexOf("PNG");
+			Ui.Messages(() => Ui.Call(s, "button_ok_Click", null, EventArgs.Empty));
+			// the placeholder can't be zoomed, not even to its initial size
+			Assert.False(Ui.Field<MenuItem>(mf, "menuItem_zoomOriginal").Enabled);
+			Ui.Messages(() => Ui.Call(mf, "menuItem_convert_Click", null, null));
 			using (Bitmap b = Load(Kvec_lib.display_raster_output_file))
 			{
-				// y = 2x runs through the middle of the plot and leaves its corners empty
-				Assert.Equal(Color.Red.ToArgb(), b.GetPixel(20, 14).ToArgb());
-				Assert.Equal(Color.White.ToArgb(), b.GetPixel(0, 15).ToArgb());
+				// only the Func.Plot tab's colours (plot black on white); the parabola's lowest
+				// point is the middle of the picture
+				int lowest = -1;
+				for (int y = 0; y < b.Height; y++)
+					for (int x = 0; x < b.Width; x++)
+					{
+						int c = b.GetPixel(x, y).ToArgb();
+						Assert.True(c == Color.White.ToArgb() || c == Color.Black.ToArgb());
+						if (c == Color.Black.ToArgb()) lowest = y;
+					}
+				Assert.InRange(lowest, b.Height / 2 - 1, b.Height / 2);
+				Assert.Equal(Color.Black.ToArgb(), b.GetPixel(b.Width / 2, lowest).ToArgb());
 			}
 		}
 	}
