@@ -64,27 +64,29 @@ namespace KVEC_application {
 			MdiParent = mdiParent;
 
 			InitializeComponent();
-			// The SVG control is only created when SVG output was requested. Every later use of
-			// svg_ctrl checks the same condition, because otherwise the field stays null.
-			if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG) {
+			// The SVG control is only created when SVG output was requested or the file is an SVG.
+			// Every later use of svg_ctrl checks for it, because otherwise the field stays null.
+			if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG || ext == ".svg" || ext == ".svgz") {
 				try {
 						svg_ctrl = new AxSVGCtl();
 				} catch (Exception) {
 					MessageBox.Show("Please install the Adobe SVG Viewer 3.02 plug-in! (at your own risk)");
 					return;
 				} finally {
-					// This runs even when the constructor failed and returned, so it assumes
-					// svg_ctrl was set.
-					svg_ctrl.BeginInit();
-					svg_ctrl.BackColor = System.Drawing.Color.White;
-					svg_ctrl.ContainingControl = this;
-					svg_ctrl.Enabled = true;
-					svg_ctrl.Location = new System.Drawing.Point(8, 8);
-					svg_ctrl.Name = "svg_ctrl";
-					svg_ctrl.Size = new System.Drawing.Size(152, 96);
-					svg_ctrl.TabIndex = 5;
-					scrollableControl.Controls.Add(svg_ctrl);
-					svg_ctrl.EndInit();
+					// This runs even when the constructor failed and returned: then there is no
+					// control to set up.
+					if (svg_ctrl != null) {
+						svg_ctrl.BeginInit();
+						svg_ctrl.BackColor = System.Drawing.Color.White;
+						svg_ctrl.ContainingControl = this;
+						svg_ctrl.Enabled = true;
+						svg_ctrl.Location = new System.Drawing.Point(8, 8);
+						svg_ctrl.Name = "svg_ctrl";
+						svg_ctrl.Size = new System.Drawing.Size(152, 96);
+						svg_ctrl.TabIndex = 5;
+						scrollableControl.Controls.Add(svg_ctrl);
+						svg_ctrl.EndInit();
+					}
 				}
 			}
 			Init(inout, fileName, ext, width, height);
@@ -99,23 +101,25 @@ namespace KVEC_application {
 			MdiParent = mdiParent;
 
 			InitializeComponent();
-			if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG) {
+			if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG || fileName != null && Path.GetExtension(fileName).ToLower().StartsWith(".svg")) {
 				try {
 					svg_ctrl = new AxSVGCtl();
 				} catch (Exception) {
 					MessageBox.Show("Please install the Adobe SVG Viewer 3.02 plug-in! (at your own risk)");
 					return;
 				} finally {
-					svg_ctrl.BeginInit();
-					svg_ctrl.BackColor = System.Drawing.Color.White;
-					svg_ctrl.ContainingControl = this;
-					svg_ctrl.Enabled = true;
-					svg_ctrl.Location = new System.Drawing.Point(8, 8);
-					svg_ctrl.Name = "svg_ctrl";
-					svg_ctrl.Size = new System.Drawing.Size(152, 96);
-					svg_ctrl.TabIndex = 5;
-					scrollableControl.Controls.Add(svg_ctrl);
-					svg_ctrl.EndInit();
+					if (svg_ctrl != null) {
+						svg_ctrl.BeginInit();
+						svg_ctrl.BackColor = System.Drawing.Color.White;
+						svg_ctrl.ContainingControl = this;
+						svg_ctrl.Enabled = true;
+						svg_ctrl.Location = new System.Drawing.Point(8, 8);
+						svg_ctrl.Name = "svg_ctrl";
+						svg_ctrl.Size = new System.Drawing.Size(152, 96);
+						svg_ctrl.TabIndex = 5;
+						scrollableControl.Controls.Add(svg_ctrl);
+						svg_ctrl.EndInit();
+					}
 				}
 			}
 			if (fileName != null) {
@@ -135,8 +139,9 @@ namespace KVEC_application {
 			double scaleFactor;		// this scales the svg to a size of 400px.
 			{
 				// Fits the larger side into 400 px. For example, 800x400 gives min(0.5, 1.0) =
-				// 0.5, so the result is 400x200. A width or height of 0 gives infinity, which is
-				// harmless because the null and raster branches never use scaleFactor.
+				// 0.5, so the result is 400x200. A size not known (a width or height of 0) is
+				// shown at 400x400.
+				if (width == 0 || height == 0) width = height = 400;
 				double tmp1 = 400/width,
 					tmp2 = 400/height;
 				if (tmp1<tmp2) scaleFactor = tmp1;
@@ -148,7 +153,7 @@ namespace KVEC_application {
 			//
 			if (ext == null) {
 				pictureBox.Visible = false;
-				if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG)
+				if (svg_ctrl != null)
 					svg_ctrl.Visible = false;
 				swf_ctrl.Visible = false;
 
@@ -192,13 +197,10 @@ namespace KVEC_application {
 				swf_ctrl.Visible = false;
 				width *= scaleFactor;
 				height *= scaleFactor;
-				if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG)
-					svg_ctrl.Size = new Size((int)(width + 0.5), (int)(height + 0.5));
-				if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG)
-					svg_ctrl.SRC = fileName;
+				svg_ctrl.Size = new Size((int)(width + 0.5), (int)(height + 0.5));
+				svg_ctrl.SRC = fileName;
 				Kvec_lib.iActualImageOutputType = imageType = IMAGE_TYPE_VECTOR;
-				if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG)
-					viewer_control = svg_ctrl;
+				viewer_control = svg_ctrl;
 				// Opening an SVG file forces the global requested and actual vector type to SVG.
 				// Later windows and Dispose depend on these values.
 				Kvec_lib.iActualVectorType = Kvec_lib.iRequestedVectorType = VECTOR_TYPE_SVG;
@@ -207,7 +209,7 @@ namespace KVEC_application {
 			 */
 			} else if (ext == ".swf") {
 				pictureBox.Visible = false;
-				if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG)
+				if (svg_ctrl != null)
 					svg_ctrl.Visible = false;
 				label_noImage.Visible = false;
 
@@ -234,7 +236,7 @@ namespace KVEC_application {
 				/*
 				 *  RASTER picture
 				*/
-				if (Kvec_lib.iRequestedVectorType == VECTOR_TYPE_SVG)
+				if (svg_ctrl != null)
 					svg_ctrl.Visible = false;
 				swf_ctrl.Visible = false;
 				label_noImage.Visible = false;
@@ -251,10 +253,6 @@ namespace KVEC_application {
 				Kvec_lib.iActualImageOutputType = imageType = IMAGE_TYPE_RASTER;
 				viewer_control = pictureBox;
 			}
-			// The base size for zooming. Zoom levels are computed from this size, not from the
-			// current one.
-			o_height = height;
-			o_width = width;
 			// inout is 1 for input and 2 for output. The literals 1 and 2 here match
 			// IMAGE_TYPE_RASTER and IMAGE_TYPE_VECTOR, and the placeholder type sets no panel
 			// text.
@@ -285,17 +283,16 @@ namespace KVEC_application {
 			// Activated through these handlers.
 			printDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument_PrintPage);
 			Show();
+			// The base size for zooming. Zoom levels are computed from this size, not from the
+			// current one. It is set once the window has its size, whose SizeChanged sets it too.
+			o_height = height;
+			o_width = width;
 			
 			this.Activated   += new EventHandler(Preview_FRM_Activated);
 			this.Deactivate  += new EventHandler(Preview_FRM_Deactivate);
 		}
 
 		protected override void Dispose(bool disposing) {
-			// A maximized window returns without releasing anything, including base.Dispose.
-			if (this.WindowState == FormWindowState.Maximized) {
-				return;
-			}
-
 			// Release the image and viewer controls explicitly
 			if (imageType == IMAGE_TYPE_RASTER) {
 				if (pictureBox.Image != null) {
@@ -305,8 +302,9 @@ namespace KVEC_application {
 				pictureBox.Dispose();
 			} else if (imageType == IMAGE_TYPE_VECTOR) {
 				// Disposal uses the global Kvec_lib.iActualVectorType, not this window's own
-				// control, so a later window may change which control gets disposed here.
-				if (Kvec_lib.iActualVectorType == VECTOR_TYPE_SVG)
+				// control, so a later window may change which control gets disposed here; a window
+				// without the SVG control has none to dispose.
+				if (Kvec_lib.iActualVectorType == VECTOR_TYPE_SVG && svg_ctrl != null)
 					svg_ctrl.Dispose();
 				else if (Kvec_lib.iActualVectorType == VECTOR_TYPE_FLASH)
 					swf_ctrl.Dispose();
@@ -315,7 +313,7 @@ namespace KVEC_application {
 			if( disposing ) {
 				if(components != null) {
 					components.Dispose();
-					if (Kvec_lib.iActualVectorType == VECTOR_TYPE_SVG)
+					if (Kvec_lib.iActualVectorType == VECTOR_TYPE_SVG && svg_ctrl != null)
 						svg_ctrl.Dispose();
 					else if (Kvec_lib.iActualVectorType == VECTOR_TYPE_FLASH)
 						swf_ctrl.Dispose();
@@ -515,6 +513,8 @@ namespace KVEC_application {
 			BitBlt(dc2, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, dc1, 0, 0, 0x00CC0020);
 			winGraph.ReleaseHdc(dc1);
 			memGraph.ReleaseHdc(dc2);
+			winGraph.Dispose();
+			memGraph.Dispose();
 			statusBar.Visible = true;
 			// Restores the status bar and the original height before the print dialog opens.
 			ClientSize = new Size(ClientSize.Width, ClientSize.Height+statusBar.Height);

@@ -150,14 +150,15 @@ namespace KVEC_application.Tests
 		}
 
 		[Fact]
-		public void Zoom_and_print_work_on_the_active_preview()
+		public void Zoom_print_and_close_work_on_the_active_preview()
 		{
 			Main_FRM mf = OpenBmp(100, 50);
 			Preview_FRM input = Ui.Field<Preview_FRM>(mf, "input_Form");
 			Control view = input.Controls.Find("pictureBox", true).First();
 			Ui.Call(mf, "menuItem_zoomIn_Click", null, null);
 			Ui.Call(mf, "menuItem_zoomIn_Click", null, null);
-			Assert.True(view.Width > 100);
+			// two steps of 1.618 from the image's own size
+			Assert.Equal(new Size(262, 131), view.Size);
 			Ui.Call(mf, "menuItem_zoomOriginal_Click", null, null);
 			Assert.Equal(new Size(400, 400), view.Size);
 
@@ -165,6 +166,10 @@ namespace KVEC_application.Tests
 			Ui.Messages(() => Ui.Call(mf, "menuItem_print_Click", null, null),
 				dialog: f => { dialog = true; f.DialogResult = DialogResult.Cancel; });
 			Assert.True(dialog);
+
+			input.WindowState = FormWindowState.Maximized;
+			input.Close();
+			Assert.True(input.IsDisposed);
 		}
 
 		[Fact]
