@@ -9,12 +9,20 @@ namespace KVEC_application
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
         private static extern int GetShortPathName([MarshalAs(UnmanagedType.LPTStr)] string path, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder shortPath, int shortPathLength);
         /// <summary>
-        /// The buffer holds 80 characters, so the short form of the path has to fit in that length.
+        /// A short form longer than the 80-character buffer is asked for again in a buffer of the
+        /// length the call names; a path the call can't resolve is kept as it is.
         /// </summary>
         public static string getShortPathName(string longPath)
         {
             StringBuilder shortPath = new StringBuilder(80);
-            GetShortPathName(longPath, shortPath, shortPath.Capacity);
+            int length = GetShortPathName(longPath, shortPath, shortPath.Capacity);
+            if (length > shortPath.Capacity)
+            {
+                shortPath = new StringBuilder(length);
+                length = GetShortPathName(longPath, shortPath, shortPath.Capacity);
+            }
+            if (length == 0)
+                return longPath;
 
             return shortPath.ToString();
         }

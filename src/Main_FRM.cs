@@ -1405,9 +1405,13 @@ namespace KVEC_application
 				}
 			}
 
-			// Closes the progress display opened by menuItem_GO_Click before the thread started.
-			Progress.deInitDisplayForm();
-			this.Text = initial_text;
+			// Closes the progress display opened by menuItem_GO_Click before the thread started,
+			// on the thread that owns it.
+			this.Invoke((MethodInvoker)delegate
+			{
+				Progress.deInitDisplayForm();
+				this.Text = initial_text;
+			});
 
 			#region Language
 			// The finished message appears even after a failed conversion, right after the error
@@ -1613,7 +1617,9 @@ namespace KVEC_application
 								
 				// An AVI is built only for raster output in one of the formats -34, -9 or -10.
 				// Vector sequences stay as separate files.
-				if(Kvec_lib.SeqInfo.generate_AVI && Kvec_lib.kvec_parameter_conv.format < 0)
+				int first = 0;
+				while(first < Kvec_lib.SeqInfo.nseq && Kvec_lib.SeqInfo.OutputFiles[first] == "") first++;
+				if(Kvec_lib.SeqInfo.generate_AVI && Kvec_lib.kvec_parameter_conv.format < 0 && first < Kvec_lib.SeqInfo.nseq)
 				{
 					if(Kvec_lib.kvec_parameter_conv.format == -34 ||
 						Kvec_lib.kvec_parameter_conv.format == -9 || 
@@ -1621,9 +1627,8 @@ namespace KVEC_application
 					{
 						string codec = "";
 						// The first converted frame opens the AVI stream, and its size becomes the
-						// frame size of the whole video. This reads OutputFiles[0] before any
-						// empty-name check, so it needs frame 0 to have converted.
-						System.Drawing.Bitmap bmp = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(Kvec_lib.SeqInfo.OutputFiles[0]);
+						// frame size of the whole video.
+						System.Drawing.Bitmap bmp = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(Kvec_lib.SeqInfo.OutputFiles[first]);
 						KVEC_util.AviManager aviManager = new KVEC_util.AviManager(Kvec_lib.SeqInfo.avi_outputFile, false);
 						
 						
@@ -1654,8 +1659,8 @@ namespace KVEC_application
 						aviManager.avi_compression = codec;
 
 
-						// AddVideoStream takes the first bitmap as frame 0, which is why the frame
-						// loop below starts at index 1.
+						// AddVideoStream takes the first bitmap as its first frame, which is why the
+						// frame loop below starts after it.
 						KVEC_util.VideoStream aviStream = aviManager.AddVideoStream(true,Kvec_lib.SeqInfo.frames_ps, bmp);
 						// Image.FromFile keeps the file open until the bitmap is disposed, so the
 						// bitmap has to be disposed before the File.Delete below can remove it.
@@ -1664,13 +1669,13 @@ namespace KVEC_application
 	
 						// When generate_sequence is off, the still images only feed the AVI, so
 						// each one is deleted once it has been added.
-						if(!Kvec_lib.SeqInfo.generate_sequence) System.IO.File.Delete(Kvec_lib.SeqInfo.OutputFiles[0]);
+						if(!Kvec_lib.SeqInfo.generate_sequence) System.IO.File.Delete(Kvec_lib.SeqInfo.OutputFiles[first]);
 						string text = "converting sequence into AVI File";
 						((Progress_FRM)form.ActiveMdiChild).setProgress(0,Kvec_lib.SeqInfo.nseq,text,1);
 						
 						// Frames whose conversion failed have an empty name and are left out, so
 						// the video can have fewer frames than nseq.
-						for(i = 1; i<Kvec_lib.SeqInfo.nseq;i++) 
+						for(i = first + 1; i<Kvec_lib.SeqInfo.nseq;i++) 
 						{
 							if(Kvec_lib.SeqInfo.OutputFiles[i] != "")
 							{
@@ -1697,7 +1702,7 @@ namespace KVEC_application
 								((Progress_FRM)form.ActiveMdiChild).setProgress(i,Kvec_lib.SeqInfo.nseq,text,0);
 
 								// The bitmap is disposed before the optional delete for the same
-								// file-lock reason as frame 0.
+								// file-lock reason as the first frame.
 								bmp = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(Kvec_lib.SeqInfo.OutputFiles[i]);
 								aviStream.AddFrame(bmp);
 								bmp.Dispose();
@@ -1729,21 +1734,25 @@ namespace KVEC_application
 			string html_file = "";
 
 			// Closes the preview and settings windows before the batch starts, so none of them
-			// shows stale data while the parameters are being used.
-			if(output_Form != null)
+			// shows stale data while the parameters are being used. The batch runs on a worker
+			// thread: the windows are closed on the thread that owns them.
+			this.Invoke((MethodInvoker)delegate
 			{
-				output_Form.Close();
-			}
+				if(output_Form != null)
+				{
+					output_Form.Close();
+				}
 
-			if(input_Form != null)
-			{
-				input_Form.Close();
-			}
+				if(input_Form != null)
+				{
+					input_Form.Close();
+				}
 
-			if(settingsForm != null)
-			{
-				settingsForm.Close();
-			}
+				if(settingsForm != null)
+				{
+					settingsForm.Close();
+				}
+			});
 			#endregion
 
 			#region Define Variables
@@ -1845,10 +1854,10 @@ namespace KVEC_application
 						if(selectDirectory != System.Windows.Forms.DialogResult.OK)
 						{
 							outputNames[i] = openFileDialog1.FileNames[i];
-							// Replace swaps every occurrence of the input extension text in the
-							// path, not only the final suffix. Example: "C:\img\photo.jpg" with
-							// ext ".svg" becomes "C:\img\photo.svg".
-							if(outputNames[i] != "") outputNames[i] = outputNames[i].Replace(inputExt,ext);
+							// Only the final suffix, the input extension, is swapped; a name
+							// without one gets ext added. Example: "C:\img\photo.jpg" with ext
+							// ".svg" becomes "C:\img\photo.svg".
+							if(outputNames[i] != "") outputNames[i] = outputNames[i].Substring(0, outputNames[i].Length - inputExt.Length) + ext;
 						}
 						else
 						{
@@ -1858,7 +1867,7 @@ namespace KVEC_application
 							outputNames[i] = outputNames[i] + Path.GetFileName(openFileDialog1.FileNames[i]);
 
 							// set extensions
-							if(outputNames[i] != "") outputNames[i] = outputNames[i].Replace(inputExt,ext);	
+							if(outputNames[i] != "") outputNames[i] = outputNames[i].Substring(0, outputNames[i].Length - inputExt.Length) + ext;
 						}
 
 						// add [INPUT_FILE_EXT].["OUTPUT_FILE_EXT"]
@@ -1870,7 +1879,7 @@ namespace KVEC_application
 							string output_fext = Path.GetExtension(outputNames[i]);
 							// An existing output is not overwritten; an underscore goes before the
 							// extension, e.g. "photo.svg" becomes "photo_.svg".
-							outputNames[i] = outputNames[i].Replace(output_fext, "_"+output_fext);
+							outputNames[i] = outputNames[i].Substring(0, outputNames[i].Length - output_fext.Length) + "_" + output_fext;
 						}
 
 						#endregion
@@ -1951,7 +1960,7 @@ namespace KVEC_application
 								// The page takes the output's name with its extension swapped,
 								// e.g. "a.png" becomes "a.htm", and it overwrites an existing
 								// file.
-								outputName = outputName.Replace(html_ext,".htm");
+								outputName = outputName.Substring(0, outputName.Length - html_ext.Length) + ".htm";
 
 								StreamWriter outputFile = new StreamWriter(outputName,false);
 
@@ -2202,7 +2211,7 @@ namespace KVEC_application
 							}
 							// Pads the last row with empty cells until it reaches `rows` cells and
 							// then closes it.
-							if(j_out%rows < rows-1) 
+							if(j_out%rows != 0) 
 							{
 								while (true) 
 								{
@@ -2243,22 +2252,31 @@ namespace KVEC_application
 					#endregion
 					
 					// ends conversion!!!
-					Progress.deInitDisplayForm();
-					this.Text = initial_text;
+					this.Invoke((MethodInvoker)delegate
+					{
+						Progress.deInitDisplayForm();
+						this.Text = initial_text;
+					});
 
 				} // Dialog_result.OK (confirm?)
 				else
 				{
-					Progress.deInitDisplayForm();
-					this.Text = initial_text;
+					this.Invoke((MethodInvoker)delegate
+					{
+						Progress.deInitDisplayForm();
+						this.Text = initial_text;
+					});
 				}
 			} // Dialog_result.OK (if files selected)
 			else
 			{
 
 				// close progress bar form
-				Progress.deInitDisplayForm();
-				this.Text = initial_text;
+				this.Invoke((MethodInvoker)delegate
+				{
+					Progress.deInitDisplayForm();
+					this.Text = initial_text;
+				});
 			} // 
 
 
@@ -2626,7 +2644,7 @@ namespace KVEC_application
 				else if(Kvec_lib.bLanguage == 'F')
 				{
 					openFileDialog.Title ="";
-					openFileDialog.Filter=" *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|;*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*";
+					openFileDialog.Filter=" *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*";
 				}
 				#endregion
 
@@ -2850,10 +2868,10 @@ namespace KVEC_application
 				SeqSettingsForm.Close();
 			}
 
-			// Frame 0 sets the video size and must exist. An exception here is thrown before the
-			// try block below.
-			System.Drawing.Bitmap bmp = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(Kvec_lib.SeqInfo.OutputFiles[0]);
-			KVEC_util.AviManager aviManager = new KVEC_util.AviManager(Kvec_lib.SeqInfo.avi_outputFile, false);
+			// Frame 0 sets the video size. A frame that is missing or can't be read, frame 0 too,
+			// ends in the message below; the AVI is closed with the frames added before it.
+			System.Drawing.Bitmap bmp;
+			KVEC_util.AviManager aviManager = null;
 			
 	
 
@@ -2882,6 +2900,8 @@ namespace KVEC_application
 
 			try
 			{
+				bmp = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(Kvec_lib.SeqInfo.OutputFiles[0]);
+				aviManager = new KVEC_util.AviManager(Kvec_lib.SeqInfo.avi_outputFile, false);
 				aviManager.avi_compression = codec;
 				KVEC_util.VideoStream aviStream = aviManager.AddVideoStream(true,Kvec_lib.SeqInfo.frames_ps, bmp );
 				bmp.Dispose();			
@@ -2927,15 +2947,17 @@ namespace KVEC_application
 						count++;
 					}
 					}
-
-				aviManager.Close();
-				Progress.deInitDisplayForm();
 			}
 			catch ( Exception )
 			{
 				// Any failure while writing frames ends with this message; count then holds the
 				// frames added before the error.
 				MessageBox.Show ( "Internal Error when converting sequence to AVI format\n" );
+			}
+			finally
+			{
+				if(aviManager != null) aviManager.Close();
+				Progress.deInitDisplayForm();
 			}
 
 			return count;
@@ -3099,6 +3121,7 @@ namespace KVEC_application
 			{
 				System.Windows.Forms.MessageBox.Show(Thread_HtmlConversion.thread_mf,
 					"Internal error when setting up html parameter");
+				Thread_HtmlConversion.thread_mf.Invoke((MethodInvoker)Progress.deInitDisplayForm);
 				return;
 			}
 
@@ -3109,16 +3132,19 @@ namespace KVEC_application
 
 			//update GUI
 
-			Thread_HtmlConversion.thread_mf.Input_Image_Close();
 			// The input and output previews are closed and the settings window is refreshed, so
-			// the GUI matches the forced parameters.
-			if(Thread_HtmlConversion.thread_mf.output_Form != null)
+			// the GUI matches the forced parameters; on the thread that owns the windows.
+			Thread_HtmlConversion.thread_mf.Invoke((MethodInvoker)delegate
 			{
-				Thread_HtmlConversion.thread_mf.output_Form.Close();
-			}
-			Thread_HtmlConversion.thread_mf.settingsForm.initSettingsFrm(0,
-				ref Kvec_lib.kvec_parameter_conv,
-				ref Kvec_lib.kvec_parameter_conv_comment);
+				Thread_HtmlConversion.thread_mf.Input_Image_Close();
+				if(Thread_HtmlConversion.thread_mf.output_Form != null)
+				{
+					Thread_HtmlConversion.thread_mf.output_Form.Close();
+				}
+				Thread_HtmlConversion.thread_mf.settingsForm.initSettingsFrm(0,
+					ref Kvec_lib.kvec_parameter_conv,
+					ref Kvec_lib.kvec_parameter_conv_comment);
+			});
 
 			// The rest is the normal batch run, with nfound and count filled by Process_Batch.
 			nfound = 0;
@@ -3268,7 +3294,8 @@ namespace KVEC_application
 				#endregion
 
 			}
-			else
+			// After a failed start the sequence window was never made.
+			else if(SeqSettingsForm != null)
 			{
 				SeqSettingsForm.initSeqSettingsFrm();
 				SeqSettingsForm.Show();

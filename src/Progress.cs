@@ -55,9 +55,8 @@ namespace KVEC_application {
 				n2_old = n1_old = np_old = -1;
 				desc = new String(call_data.desc);
 				// The description is a fixed char buffer, so it is cut at the first NUL character.
-				// A NUL at position 0 leaves the whole buffer in place.
 				int pos = desc.IndexOf("\0");
-				if (pos > 0) {
+				if (pos >= 0) {
 					desc = desc.Substring(0, pos);
 				}
 				p.setProgress(call_data.n1, call_data.n2, desc, 1);

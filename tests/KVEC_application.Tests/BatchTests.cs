@@ -52,6 +52,25 @@ namespace KVEC_application.Tests
 		}
 	
 		[Fact]
+		public void Batch_output_names_change_only_the_extension()
+		{
+			Main_FRM mf = Ui.Start();
+			Kvec_lib.kvec_parameter_conv.format = 29;
+			// a folder whose name holds the input's extension, and an input without one
+			string dir = Path.Combine(Images.Folder(), "shots.bmp.d");
+			Directory.CreateDirectory(dir);
+			string[] files = {
+				Images.Make(Path.Combine(dir, "a.bmp"), 6, 4, ImageFormat.Bmp, Color.Red),
+				Images.Make(Path.Combine(dir, "noext"), 6, 4, ImageFormat.Bmp, Color.Blue) };
+			new Thread_BatchConversion(mf);
+			var shown = Run(mf, Thread_BatchConversion.ThreadProc_BatchConversion, files);
+
+			Assert.Contains("2 of 2 files successfully converted", shown);
+			Assert.True(File.Exists(Path.Combine(dir, "a.svg")));
+			Assert.True(File.Exists(Path.Combine(dir, "noext.svg")));
+		}
+
+		[Fact]
 		public void Batch_with_html_options_writes_the_pages_and_their_images()
 		{
 			Main_FRM mf = Ui.Start();

@@ -95,9 +95,6 @@ namespace KVEC_application.Tests
 			var shown = Ui.Messages(() =>
 			{
 				Ui.Call(mf, "menuItem_GO_Click", null, null);
-				// Mono's ShowDialog on the worker lists the open forms while this thread would close
-				// the progress window: this thread handles no message until the worker's box is up
-				Ui.WaitForBox();
 				while (Thread_Conversion.t.IsAlive) Application.DoEvents();
 			});
 			Assert.Contains("Background conversion finished", shown);

@@ -79,6 +79,30 @@ namespace KVEC_application.Tests
 		}
 
 		[Fact]
+		public void A_first_frame_that_fails_leaves_the_AVI_to_the_frames_that_converted()
+		{
+			Main_FRM mf = Ui.Start();
+			string dir = Images.Folder(), output = Path.Combine(dir, "seq.png"), bad = Path.Combine(dir, "0.png");
+			File.WriteAllText(bad, "no image");
+			string[] inputs = { bad,
+				Images.Make(Path.Combine(dir, "1.bmp"), 8, 6, ImageFormat.Bmp, Color.Red),
+				Images.Make(Path.Combine(dir, "2.bmp"), 8, 6, ImageFormat.Bmp, Color.Blue) };
+			SeqSettings_FRM q = mf.SeqSettingsForm;
+			Ui.Call(mf, "menuItem_SeqSettings_Click", null, null);
+			Set(Ui.Field<Settings_FRM>(q, "settingsForm1"), "10", "PNG");
+			Set(Ui.Field<Settings_FRM>(q, "settingsForm2"), "10", "PNG");
+			Ui.Messages(() => Ui.Call(q, "button_openSequence_Click", null, EventArgs.Empty),
+				file: string.Join(" ", inputs.Select(f => "\"" + f + "\"")));
+			Apply(q, inputs[1], output, "3", true, true);
+
+			new Thread_Sequence(mf);
+			var shown = Ui.Messages(() => { Progress.initDisplayForm(mf); Thread_Sequence.ThreadProc_Sequence(); });
+
+			Assert.Contains("2 of 3 sequence images successfully generated", shown);
+			Assert.Equal(2, Int(File.ReadAllBytes(Path.Combine(dir, "seq.avi")), 48));
+		}
+
+		[Fact]
 		public void An_AVI_is_made_from_frames_on_disk()
 		{
 			Main_FRM mf = Ui.Start();
@@ -98,6 +122,15 @@ namespace KVEC_application.Tests
 			// the second frame's first pixel (bottom row first, BGR)
 			int frame = 224 + 8 + (8 * 3 + 0) * 6 + 8;
 			Assert.Equal(new byte[] { 255, 0, 0 }, data.Skip(frame).Take(3).ToArray());
+
+			// a frame gone from the disk: the message, and the AVI closed with the frames before it
+			File.Delete(frames[1]);
+			new Thread_AVISequence(mf);
+			shown = Ui.Messages(() => { Progress.initDisplayForm(mf); Thread_AVISequence.ThreadProc_Sequence(); });
+			Assert.Contains("Internal Error when converting sequence to AVI format\n", shown);
+			Assert.Contains("1 of 3 sequence images successfully converted to AVI", shown);
+			Assert.Equal(1, Int(File.ReadAllBytes(avi), 48));
+			Assert.Empty(mf.MdiChildren.OfType<Progress_FRM>());
 		}
 
 		[Fact]

@@ -64,6 +64,19 @@ namespace KVEC_application.Tests
 		}
 
 		[Fact]
+		public void A_long_input_path_is_kept_whole_when_the_settings_are_saved()
+		{
+			Main_FRM mf = Ui.Start();
+			Settings_FRM s = mf.settingsForm;
+			string dir = Path.Combine(Images.Folder(), new string('d', 90));
+			Directory.CreateDirectory(dir);
+			string bmp = Images.Make(Path.Combine(dir, "in.bmp"), 4, 4, ImageFormat.Bmp, Color.Red);
+			Ui.Messages(() => Ui.Call(s, "button_EnterInputFilename_Click", null, EventArgs.Empty), file: bmp);
+			Ui.Messages(() => Ui.Call(mf, "menuItem_saveSettings_Click", null, null), file: Path.Combine(dir, "s.par"));
+			Assert.Equal(bmp, Ui.Field<string>(s, "last_output"));
+		}
+
+		[Fact]
 		public void A_letter_where_a_number_belongs_is_refused()
 		{
 			Main_FRM mf = Ui.Start();

@@ -19,6 +19,9 @@ namespace KVEC_application.Tests
 				m.Contains("a problem has occured when starting KVEC"));
 			Assert.Contains(mf.MdiChildren, f => f is Register_FRM);
 			Assert.Null(mf.settingsForm);
+			// the sequence settings, a menu that stays on after the refusal, open nothing
+			Ui.Field<System.Windows.Forms.MenuItem>(mf, "menuItem_SeqSettings").PerformClick();
+			Assert.Null(mf.SeqSettingsForm);
 		}
 	}
 }

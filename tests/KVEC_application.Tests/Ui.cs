@@ -66,22 +66,9 @@ namespace KVEC_application.Tests
 			mf.settingsForm = new Settings_FRM(mf, Kvec_lib.pointer_ipar_conv, Kvec_lib.pointer_ipar_conv_comment,
 				ref Kvec_lib.kvec_parameter_conv, ref Kvec_lib.kvec_parameter_conv_comment);
 			mf.SeqSettingsForm = new SeqSettings_FRM(mf);
+			// a new program has picked no sequence file by file
+			SeqSettings_FRM.InpSeqLoaded = SeqSettings_FRM.OutSeqLoaded = false;
 			return mf;
-		}
-
-		/// <summary>
-		/// Waits, handling no message, until another thread's message box is shown (10 s at most).
-		/// Forms are only added meanwhile, so the list is read by index.
-		/// </summary>
-		public static void WaitForBox()
-		{
-			for (int wait = 0; wait < 1000; wait++)
-			{
-				FormCollection forms = Application.OpenForms;
-				for (int i = 0; i < forms.Count; i++)
-					if (forms[i].GetType().Name == "MessageBoxForm" && forms[i].Visible) return;
-				System.Threading.Thread.Sleep(10);
-			}
 		}
 
 		/// <summary>File > Open with the file chosen in its dialog.</summary>
