@@ -48,6 +48,7 @@ namespace KVEC_application
             // Only OK writes back; Cancel leaves SettingsToolTip unchanged.
             Kvec_lib.SettingsToolTip = textBox_comment.Text;
             Close();
+            Dispose();
         }
     }
 }

@@ -1179,7 +1179,7 @@ namespace KVEC_application
 			else if (Kvec_lib.bLanguage == 'F')
 			{
 				openFileDialog.Title = "";
-				openFileDialog.Filter = " *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|;*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*" ;
+				openFileDialog.Filter = " *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*" ;
 			}
 			// A folder remembered from loading start or end settings takes priority, but only
 			// while that folder still exists.
@@ -1200,9 +1200,10 @@ namespace KVEC_application
 			}
 
 			result_in = openFileDialog.ShowDialog(form) ;
-			// Choosing a single input file drops any file-by-file input sequence. This happens
-			// even when the dialog was cancelled.
-			InpSeqLoaded = false;
+			// Choosing a single input file drops any file-by-file input sequence; a cancelled
+			// dialog keeps it.
+			if (result_in == DialogResult.OK)
+				InpSeqLoaded = false;
 			return result_in;
 		}
 
@@ -1576,7 +1577,7 @@ namespace KVEC_application
 			else if (Kvec_lib.bLanguage == 'F')
 			{
 				openFileDialog1.Title = "";
-				openFileDialog1.Filter = " *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|;*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*" ;
+				openFileDialog1.Filter = " *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*" ;
 			}
 			result = openFileDialog1.ShowDialog();
 			if(result == System.Windows.Forms.DialogResult.OK)

@@ -96,7 +96,7 @@ namespace KVEC_application {
             } else if (Kvec_lib.bLanguage == 'F') {
                 openInFileDialog.Title = "";
                 openInFileDialog.Filter = " *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|" +
-                    ";*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*";
+                    " Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*";
             }
             // The choice of start file runs in this order: the parameter path if its directory
             // exists, then the stored source of the active set, then the sequence input file, then

@@ -466,7 +466,7 @@ namespace KVEC_application
                 this.tabControl_settings.TabPages[5].Text = "Bild.Proc";
                 this.tabControl_settings.TabPages[6].Text = "Justier/PNG";
                 this.tabControl_settings.TabPages[7].Text = "Demo";
-                this.tabControl_settings.TabPages[8].Text = "Demo";
+                this.tabControl_settings.TabPages[8].Text = "GUI";
 
                 this.groupBox_filenames.Text = "Názvy souboru";
 
@@ -981,9 +981,9 @@ namespace KVEC_application
             else
             {
                 checkBox_vcolor.Checked = false;
-                textBox_vcolor_R.Enabled = true;
-                textBox_vcolor_G.Enabled = true;
-                textBox_vcolor_B.Enabled = true;
+                textBox_vcolor_R.Enabled = false;
+                textBox_vcolor_G.Enabled = false;
+                textBox_vcolor_B.Enabled = false;
             }
 
             // kvec_parameter_temp.vcolor.rgRed/G/Blue --> textBox_vcolor_R/G/B.Text

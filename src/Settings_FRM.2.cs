@@ -323,19 +323,17 @@ namespace KVEC_application
         }
 		protected override void Dispose( bool disposing )
 		{
-			// Only managed designer components are released when called from Dispose; a finalizer
-			// pass skips them.
+			// Only managed designer components and the tooltip are released when called from
+			// Dispose; a finalizer pass skips them.
 			if( disposing )
 			{
 				if(components != null)
 				{
 					components.Dispose();
 				}
+				ToolTip.Dispose();
 			}
 			base.Dispose( disposing );
-			// The tooltip is disposed after base.Dispose in every path, including the finalizer
-			// path, since it is outside the disposing check.
-			ToolTip.Dispose();
 		}
 	}
 }

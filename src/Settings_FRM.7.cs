@@ -14,10 +14,8 @@ namespace KVEC_application
 		/// </summary>
 		public void saveSettings(IntPtr pointer_ipar,IntPtr pointer_ipar_comment, ref Kvec_lib.vi kvec_parameter, ref Kvec_lib.vi_comment kvec_parameter_comment)
 		{
-			// The .par filter is set only when a parameter file name is already known. Otherwise
-			// the dialog keeps whatever filter it had before, which may be the output format
-			// filter set in convert.
-			if(parameter_file!=String.Empty)
+			// The .par filter is set every time, since convert sets the output format's filter
+			// on the same dialog.
 			saveFileDialog.Filter="KVEC parameter files (*.par) | *.par";
 
 			saveFileDialog.FileName=parameter_file;
@@ -124,10 +122,9 @@ namespace KVEC_application
 						string st_prefix=System.IO.Path.GetDirectoryName(openFileDialog.FileName) +@"\";
 						string result_file_name=string.Empty;
 
-						// The computed result_file_name is never used afterwards, so param_output
-						// keeps the value read from the file.
+						// A relative output path is resolved against the parameter file's folder.
 						if(!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(param_output)) && System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(st_prefix+param_output)))
-							result_file_name=st_prefix + param_output;
+							param_output=result_file_name=st_prefix + param_output;
 
 					}	
 				}
@@ -174,7 +171,7 @@ namespace KVEC_application
 					string result_file_name=string.Empty;
 			
 					if(!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(param_output)) && System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(st_prefix+param_output)))
-						result_file_name=st_prefix + param_output;
+						param_output=result_file_name=st_prefix + param_output;
 				}
 			}
 

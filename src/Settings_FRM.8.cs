@@ -140,12 +140,12 @@ namespace KVEC_application
                 {
                     if (c.Header[i] != '#')
                     {
-                        c.Header.Insert(i, "#");
+                        c.Header = c.Header.Insert(i, "#");
                     }
-                    newline = c.Header.IndexOf("\r\n");
-                    if ((newline > i) && (newline + 1 < c.Header.Length))
+                    newline = c.Header.IndexOf("\r\n", i);
+                    if ((newline > i) && (newline + 2 < c.Header.Length))
                     {
-                        i = newline + 1;
+                        i = newline + 2;
                     }
                     else
                     {
@@ -160,12 +160,12 @@ namespace KVEC_application
                 {
                     if (c.InputFileName[i] != '#')
                     {
-                        c.InputFileName.Insert(i, "#");
+                        c.InputFileName = c.InputFileName.Insert(i, "#");
                     }
-                    newline = c.InputFileName.IndexOf("\r\n");
-                    if ((newline > i) && (newline + 1 < c.InputFileName.Length))
+                    newline = c.InputFileName.IndexOf("\r\n", i);
+                    if ((newline > i) && (newline + 2 < c.InputFileName.Length))
                     {
-                        i = newline + 1;
+                        i = newline + 2;
                     }
                     else
                     {
@@ -180,12 +180,12 @@ namespace KVEC_application
                 {
                     if (c.OutputFileName[i] != '#')
                     {
-                        c.OutputFileName.Insert(i, "#");
+                        c.OutputFileName = c.OutputFileName.Insert(i, "#");
                     }
-                    newline = c.OutputFileName.IndexOf("\r\n");
-                    if ((newline > i) && (newline + 1 < c.OutputFileName.Length))
+                    newline = c.OutputFileName.IndexOf("\r\n", i);
+                    if ((newline > i) && (newline + 2 < c.OutputFileName.Length))
                     {
-                        i = newline + 1;
+                        i = newline + 2;
                     }
                     else
                     {

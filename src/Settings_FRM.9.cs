@@ -163,12 +163,11 @@ public partial class Settings_FRM : System.Windows.Forms.Form {
   // maxpoints
   if ( checkBox_maxpoints.Checked )
     { Kvec_lib.kvec_parameter_temp.maxpoints_isdefault = 0;
-      Kvec_lib.kvec_parameter_temp.maxpoints = (short) Int32_Parse( textBox_maxpoints.Text );
+      Kvec_lib.kvec_parameter_temp.maxpoints = Int32_Parse( textBox_maxpoints.Text );
       checkBox_maxpoints.ForeColor = System.Drawing.Color.Blue ;}
   else
     { Kvec_lib.kvec_parameter_temp.maxpoints_isdefault = 1;
-      // 16777216 is 2^24 and does not fit in a short. The field therefore holds an unchecked
-      // default, while the user value above is limited to the short range.
+      // 16777216 (2^24) is the default; the user value above may be as large.
       Kvec_lib.kvec_parameter_temp.maxpoints = 16777216;
       checkBox_maxpoints.ForeColor = System.Drawing.Color.Black ;}
 
@@ -1008,6 +1007,7 @@ public partial class Settings_FRM : System.Windows.Forms.Form {
 
   
   // sort    
+  radioButton_sort_1.ForeColor=radioButton_sort_2.ForeColor=radioButton_sort_3.ForeColor=radioButton_sort_4.ForeColor=radioButton_sort_5.ForeColor= System.Drawing.Color.Black ;
   if ( radioButton_sort_1.Checked ) 
     { Kvec_lib.kvec_parameter_temp.sort_isdefault = 0;
       Kvec_lib.kvec_parameter_temp.sort=0;
@@ -1149,7 +1149,19 @@ public partial class Settings_FRM : System.Windows.Forms.Form {
       scol = scol.Replace("\n", " ");
       // This does nothing, because every "\n" was already replaced on the line above.
       scol = scol.Replace("\n", "");
-      scol += " ";  
+      // Runs of spaces separate the numbers like one space.
+      string[] numbers = scol.Split(new char[] {' '}, StringSplitOptions.RemoveEmptyEntries);
+      scol = string.Join(" ", numbers) + " ";
+      // A count beyond the palette or beyond the triples typed is refused like any invalid
+      // value, and no colour is read.
+      if (Kvec_lib.kvec_parameter_temp.ncol_user > palFormat.Length || 3 * Kvec_lib.kvec_parameter_temp.ncol_user > numbers.Length)
+      {
+        Kvec_lib.kvec_parameter_temp.ncol_user = 0;
+        if(Kvec_lib.bLanguage=='E')  MessageBox.Show("You must enter a valid value");
+        else if(Kvec_lib.bLanguage=='G')  MessageBox.Show("Sie muessen einen gueltigen Wert eingeben");
+        else if(Kvec_lib.bLanguage=='T')  MessageBox.Show("Musíte zanést platnou hodnotu");
+        else if(Kvec_lib.bLanguage=='F')  MessageBox.Show("Vous devez entrer une valeur valable");
+      }
      
       // The first token is taken from position 0 up to the first space. The value of icol is 0
       // here, so it serves only as the start index.
@@ -1158,15 +1170,15 @@ public partial class Settings_FRM : System.Windows.Forms.Form {
       { 
        // Parsing follows the order R, G, B. After each value the text is cut just past the next
        // space, and the next token is read.
-       palFormat[i].rgbRed=(byte)int.Parse(shelp);
+       palFormat[i].rgbRed=(byte)Int32_Parse(shelp);
        icol=scol.IndexOf(" "); scol=scol.Substring(icol + 1);
        shelp=scol.Substring(0, scol.IndexOf(" "));
 
-       palFormat[i].rgbGreen=(byte)int.Parse(shelp);
+       palFormat[i].rgbGreen=(byte)Int32_Parse(shelp);
        icol=scol.IndexOf(" "); scol=scol.Substring(icol + 1);
        shelp=scol.Substring(0, scol.IndexOf(" "));
        
-       palFormat[i].rgbBlue=(byte)int.Parse(shelp);
+       palFormat[i].rgbBlue=(byte)Int32_Parse(shelp);
 
        // The next triple's red token is prepared only if another colour follows. This avoids a
        // Substring on the remaining text after the last blue.

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -64,6 +65,19 @@ namespace KVEC_application.Tests
 		}
 
 		[Fact]
+		public void Comments_on_the_header_and_file_names_get_the_marker_on_every_line()
+		{
+			Main_FRM mf = Ui.Start();
+			Settings_FRM s = mf.settingsForm;
+			foreach (string handler in new[] { "textBox_comment_hint_DoubleClick", "label_InputFilename_DoubleClick", "label_OutputFilename_DoubleClick" })
+				Ui.Messages(() => Ui.Call(s, handler, null, EventArgs.Empty), dialog: Comment("first\r\nsecond"));
+			Assert.Empty(Ui.Messages(() => s.button_apply_Click(null, null)));
+			Assert.Equal("#first\r\n#second", Kvec_lib.kvec_parameter_conv_comment.Header);
+			Assert.Equal("#first\r\n#second", Kvec_lib.kvec_parameter_conv_comment.InputFileName);
+			Assert.Equal("#first\r\n#second", Kvec_lib.kvec_parameter_conv_comment.OutputFileName);
+		}
+
+		[Fact]
 		public void A_long_input_path_is_kept_whole_when_the_settings_are_saved()
 		{
 			Main_FRM mf = Ui.Start();
@@ -74,6 +88,26 @@ namespace KVEC_application.Tests
 			Ui.Messages(() => Ui.Call(s, "button_EnterInputFilename_Click", null, EventArgs.Empty), file: bmp);
 			Ui.Messages(() => Ui.Call(mf, "menuItem_saveSettings_Click", null, null), file: Path.Combine(dir, "s.par"));
 			Assert.Equal(bmp, Ui.Field<string>(s, "last_output"));
+		}
+
+		[Fact]
+		public void User_palette_and_point_count_are_read_as_typed()
+		{
+			Main_FRM mf = Ui.Start();
+			Settings_FRM s = mf.settingsForm;
+			Ui.Field<RadioButton>(s, "radioButton_color_palette_user").Checked = true;
+			Ui.Field<TextBox>(s, "textBox_ncol_user").Text = "2";
+			Ui.Field<TextBox>(s, "textBox_user_palette").Text = "10 20 30 \r\n40  50 60\r\n";
+			Ui.Field<CheckBox>(s, "checkBox_maxpoints").Checked = true;
+			Ui.Field<TextBox>(s, "textBox_maxpoints").Text = "100000";
+			Assert.Empty(Ui.Messages(() => s.button_apply_Click(null, null)));
+			Assert.Equal(2, Kvec_lib.kvec_parameter_conv.ncol_user);
+			Assert.Equal(new byte[] { 10, 20, 30, 0, 40, 50, 60, 0 }, Kvec_lib.kvec_parameter_conv.colpal_user.Take(8));
+			Assert.Equal(100000, Kvec_lib.kvec_parameter_conv.maxpoints);
+
+			// more colours than typed: refused
+			Ui.Field<TextBox>(s, "textBox_ncol_user").Text = "3";
+			Assert.Contains("You must enter a valid value", Ui.Messages(() => s.button_apply_Click(null, null)));
 		}
 
 		[Fact]
