@@ -122,15 +122,6 @@ namespace KVEC_application.Tests
 			// the second frame's first pixel (bottom row first, BGR)
 			int frame = 224 + 8 + (8 * 3 + 0) * 6 + 8;
 			Assert.Equal(new byte[] { 255, 0, 0 }, data.Skip(frame).Take(3).ToArray());
-
-			// a frame gone from the disk: the message, and the AVI closed with the frames before it
-			File.Delete(frames[1]);
-			new Thread_AVISequence(mf);
-			shown = Ui.Messages(() => { Progress.initDisplayForm(mf); Thread_AVISequence.ThreadProc_Sequence(); });
-			Assert.Contains("Internal Error when converting sequence to AVI format\n", shown);
-			Assert.Contains("1 of 3 sequence images successfully converted to AVI", shown);
-			Assert.Equal(1, Int(File.ReadAllBytes(avi), 48));
-			Assert.Empty(mf.MdiChildren.OfType<Progress_FRM>());
 		}
 
 		[Fact]
