@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using System.Text;
-using KVEC_application;
 
 namespace KVEC_application
 {
@@ -29,16 +28,15 @@ namespace KVEC_application
     }
 	public class Debug
 	{
-		public static Debug_FRM d = null;
+		public static Debug_FRM debugForm = null;
 
 		/// <summary>
 		/// Text is forwarded only while a debug window is assigned; otherwise it is dropped.
 		/// </summary>
 		public static void setDebug(string debugText)
 		{
-			if(d != null && d.GetType() == typeof(Debug_FRM))
-				((Debug_FRM)d).setDebug(debugText);
-			return;
+			if(debugForm != null && debugForm.GetType() == typeof(Debug_FRM))
+				debugForm.setDebug(debugText);
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace KVEC_application
 			textBox_debug.Dock = DockStyle.Fill;
 			Controls.Add(textBox_debug);
 			Closed += new EventHandler(Debug_FRM_Closed);
-			Debug.d = this;
+			Debug.debugForm = this;
 			Show();
 		}
 
@@ -34,7 +34,7 @@ namespace KVEC_application
 
 		private void Debug_FRM_Closed(object sender, EventArgs e)
 		{
-			if (Debug.d == this) Debug.d = null;
+			if (Debug.debugForm == this) Debug.debugForm = null;
 		}
 	}
 }

@@ -205,7 +205,7 @@ namespace KVEC_application
 		public static short output_format;
 
 		public static System.Threading.Thread thread_convert;
-		public static DisplayStatus ca = new DisplayStatus(Progress.displayStatus);
+		public static DisplayStatus displayStatusCallback = new DisplayStatus(Progress.displayStatus);
 
 		#endregion
 

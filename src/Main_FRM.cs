@@ -655,7 +655,7 @@ namespace KVEC_application
 			this.menuItem_Select_SWF.Index = 1;
 			this.menuItem_Select_SWF.RadioCheck = true;
 			this.menuItem_Select_SWF.Text = "S&WF (recommended)";
-			this.menuItem_Select_SWF.Click += new System.EventHandler(this.menuItem_Selecr_SWF_Click);
+			this.menuItem_Select_SWF.Click += new System.EventHandler(this.menuItem_Select_SWF_Click);
 			// 
 			// menuItem_SWF_mode
 			// 
@@ -938,11 +938,7 @@ namespace KVEC_application
 		[STAThread] //Standardmäßig wird die Ausführung der Main Methode als MTA gestartet.
 		private static void Main(string[] args) 
 		{
-			int ianzopt;
-
-			ianzopt = args.Length;
-
-			if (ianzopt == 0)
+			if (args.Length == 0)
 			{
 				Application.Run(new Main_FRM(null));
 			}
@@ -985,7 +981,6 @@ namespace KVEC_application
 		public void InputImage_Show(string fileName)
 		{
 			bool repCode = false;
-			int ret;
 
 			if (input_Form != null)
 			{
@@ -1009,16 +1004,14 @@ namespace KVEC_application
 
 			// CheckFileType returns 99 for unsupported files, 0 or less for vector input, and any
 			// other value for raster input.
-			ret = Kvec_lib.CheckFileType(fileName);
+			int file_type = Kvec_lib.CheckFileType(fileName);
 			
-			if ( ret != 99 ) // CheckFileType will return 99 if a file is not supported. 
+			if ( file_type != 99 ) // CheckFileType will return 99 if a file is not supported. 
 			{
 
 
 				Kvec_lib.source_file_from_ReadInput = fileName;
 
-
-				int file_type = ret;
 			
 
 					if (file_type <= 0)
@@ -1096,7 +1089,7 @@ namespace KVEC_application
 					{
 
 						// Raster input is always shown as a PNG copy (-34).
-						Kvec_lib.prepareForDisplay(-34,1);	// raster ー PNG
+						Kvec_lib.prepareForDisplay(-34,1);	// raster -> PNG
 
 						Progress.initDisplayForm(this);
 
@@ -1272,7 +1265,7 @@ namespace KVEC_application
 			else // raster output
 			{
 
-				Kvec_lib.prepareForDisplay(-34,2);	// raster ー PNG
+				Kvec_lib.prepareForDisplay(-34,2);	// raster -> PNG
 
 				#region conversion
 				Progress.initDisplayForm(this);
@@ -1333,7 +1326,7 @@ namespace KVEC_application
 		/// Display Output image (background)
 		/// </summary>
 		/// <param name="fileName">Path to OutputImage</param>
-		public void OutputImage_Show1(string fileName)
+		public void OutputImage_ShowInBackground(string fileName)
 		{
 			// Runs on the GO! worker thread. It creates no preview window; Show Result opens the
 			// files it writes.
@@ -1379,7 +1372,7 @@ namespace KVEC_application
 			}
 			else // raster output
 			{
-				Kvec_lib.prepareForDisplay(-34,2);	// raster ー PNG
+				Kvec_lib.prepareForDisplay(-34,2);	// raster -> PNG
 
 				repCode = Kvec_lib.convert(fileName, out pwd, out phd);
 				if (!repCode)
@@ -1434,9 +1427,9 @@ namespace KVEC_application
 			}
 			#endregion
 
-		} // OutputImage_Show1
+		} // OutputImage_ShowInBackground
 
-		public void OutputImage_Show2(string fileName)
+		public void OutputImage_ShowResult(string fileName)
 		{
 			bool repCode = false;
 
@@ -1504,7 +1497,7 @@ namespace KVEC_application
 		/// <summary>
 		/// Processing sequence files
 		/// </summary>
-		public int Process_Sequencex(System.Windows.Forms.Form form)
+		public int Process_Sequence(System.Windows.Forms.Form form)
 		{
 			bool ret;
 			double pwd, phd;
@@ -1767,8 +1760,8 @@ namespace KVEC_application
 			#endregion
 
 			#region "Ok-Forms"
-			DialogResult doit = DialogResult.No;;
-			DialogResult selectDirectory = DialogResult.No;;
+			DialogResult doit = DialogResult.No;
+			DialogResult selectDirectory = DialogResult.No;
 			#endregion
 
 			#region Language
@@ -2051,12 +2044,12 @@ namespace KVEC_application
 					{
 						int k, entry;
 						int j_out;
-						int rows,columns,rowlength,tablelength;
+						int cells_per_row,cell_width,cell_height,table_width;
 						j_out = 0;
-						rows = 14;
+						cells_per_row = 14;
 						k = 0;
-						columns = 0;
-						rowlength = 0;
+						cell_width = 0;
+						cell_height = 0;
 
 						#region Create "directory.htm"
 						// Custom cell sizes apply only when bits 16 and 32 of html equal 32
@@ -2067,28 +2060,28 @@ namespace KVEC_application
 							Kvec_lib.kvec_parameter_conv.xdim_isdefault==0 &&
 							Kvec_lib.kvec_parameter_conv.ydim_isdefault==0)
 						{
-							rows = 756/Kvec_lib.kvec_parameter_conv.xdim;
-							columns = Kvec_lib.kvec_parameter_conv.xdim;
-							rowlength = Kvec_lib.kvec_parameter_conv.ydim;
+							cells_per_row = 756/Kvec_lib.kvec_parameter_conv.xdim;
+							cell_width = Kvec_lib.kvec_parameter_conv.xdim;
+							cell_height = Kvec_lib.kvec_parameter_conv.ydim;
 						}
 						else
 						{
 							// Default grid is 14 cells of 54 x 54 per row, giving a 756-pixel
 							// table.
-							rows = 14;
-							columns = 54;
-							rowlength = 54;
+							cells_per_row = 14;
+							cell_width = 54;
+							cell_height = 54;
 						}
 
                         // Clamps keep at least one cell per row and cells at least 16 pixels wide
                         // and high. Without them an xdim above 756 would give 0 cells per row, and
-                        // the j_out % rows below would divide by zero.
-                        if (rows < 1) rows = 1;
-                        if (columns < 16) columns = 16;
-                        if (rowlength < 16) rowlength = 16;
+                        // the j_out % cells_per_row below would divide by zero.
+                        if (cells_per_row < 1) cells_per_row = 1;
+                        if (cell_width < 16) cell_width = 16;
+                        if (cell_height < 16) cell_height = 16;
 							
 						// Table width in pixels is the cells per row times the cell width.
-						tablelength = rows * columns;
+						table_width = cells_per_row * cell_width;
 
 						// directory.htm is placed beside the first file that converted. If every
 						// file failed, i ends at the file count and no directory page is written.
@@ -2157,7 +2150,7 @@ namespace KVEC_application
 							sf.WriteLine("<body background=\"kv_back_image.jpg\" bgcolor=\"#FFFFCC\" text=\"#000000\" link=\"#0033CC\" vlink=\"#993399\" alink=\"#FF9900\"><font face=\"Verdana, Arial, Helvetica\">\n");
 							sf.WriteLine("<p align=\"center\">&nbsp;</p>\n");
 							sf.WriteLine("</font>\n");
-							sf.WriteLine("<table border=\"1\" width=\"" + tablelength.ToString() + "\" bordercolorlight=\"#6699FF\" bordercolordark=\"#3333CC\">\n");
+							sf.WriteLine("<table border=\"1\" width=\"" + table_width.ToString() + "\" bordercolorlight=\"#6699FF\" bordercolordark=\"#3333CC\">\n");
 
 							j_out = 0;
 
@@ -2198,25 +2191,25 @@ namespace KVEC_application
 									html_ext = Path.GetExtension(outputName);
 									outputName = outputName.Replace(html_ext,".htm");
 
-									// A new row starts every `rows` cells; j_out counts only the
+									// A new row starts every `cells_per_row` cells; j_out counts only the
 									// files written to the table, not failed ones.
-									if(j_out%rows==0 && j_out > 0) sf.WriteLine("  <tr>\n");
+									if(j_out%cells_per_row==0 && j_out > 0) sf.WriteLine("  <tr>\n");
 
-									sf.WriteLine("    <td width=\"" + columns.ToString() + "\" height=\"" + rowlength.ToString() + "\"><font face=\"Verdana, Arial, Helvetica\"><a href=\""+ outputName + "\"><img border=\"0\" src=\"" + Kvec_lib.low_image_file + "\"></a></font></td>\n");
+									sf.WriteLine("    <td width=\"" + cell_width.ToString() + "\" height=\"" + cell_height.ToString() + "\"><font face=\"Verdana, Arial, Helvetica\"><a href=\""+ outputName + "\"><img border=\"0\" src=\"" + Kvec_lib.low_image_file + "\"></a></font></td>\n");
 
-									if(j_out%rows==rows-1) sf.WriteLine("  </tr>\n");
+									if(j_out%cells_per_row==cells_per_row-1) sf.WriteLine("  </tr>\n");
 
 									j_out++; 
 								}
 							}
-							// Pads the last row with empty cells until it reaches `rows` cells and
+							// Pads the last row with empty cells until it reaches `cells_per_row` cells and
 							// then closes it.
-							if(j_out%rows != 0) 
+							if(j_out%cells_per_row != 0) 
 							{
 								while (true) 
 								{
 									sf.WriteLine("    <td width=\"20%\"><font face=\"Verdana, Arial, Helvetica\">&nbsp;</font></td>\n");
-									if(j_out%rows == rows-1) 
+									if(j_out%cells_per_row == cells_per_row-1) 
 									{
 										sf.WriteLine("  </tr>\n");
 										break;
@@ -2520,7 +2513,7 @@ namespace KVEC_application
 
 			#region Languge & Reply
 			
-			DialogResult tmpResp = System.Windows.Forms.DialogResult.No;;
+			DialogResult tmpResp = System.Windows.Forms.DialogResult.No;
 			
 			// The confirmation appears only while a conversion thread is alive; otherwise the
 			// program exits at once.
@@ -2803,9 +2796,6 @@ namespace KVEC_application
 		public void Proc_BatchConversion(out int nfound, out int count)
 		{
 			// Runs on the batch worker thread; message boxes use thread_mf as their owner.
-			nfound = 0;
-			count = 0;
-
 			// run batch convert in separate thread!!!
 			count = Process_Batch(Thread_BatchConversion.thread_mf, out nfound);
 
@@ -2838,10 +2828,10 @@ namespace KVEC_application
 			#endregion
 		} // Proc_BatchConversion
 		/// <summary>
-		/// Builds an AVI from frames already on disk. Unlike Process_Sequencex it never deletes
+		/// Builds an AVI from frames already on disk. Unlike Process_Sequence it never deletes
 		/// them.
 		/// </summary>
-		public int Process_AVISequencex(System.Windows.Forms.Form form)
+		public int Process_AVISequence(System.Windows.Forms.Form form)
 		{
 			int i,count=0;
 			string codec = "";
@@ -2875,7 +2865,7 @@ namespace KVEC_application
 			
 	
 
-			// Same codec mapping as in Process_Sequencex; keep both in step.
+			// Same codec mapping as in Process_Sequence; keep both in step.
 			switch(Kvec_lib.SeqInfo.compression_index)
 			{
 				case 0: 
@@ -2961,15 +2951,13 @@ namespace KVEC_application
 			}
 
 			return count;
-		} // Process_AVISequencex
+		} // Process_AVISequence
 		/// <summary>
 		/// Reports count against nseq, so skipped or failed frames show up as a shortfall.
 		/// </summary>
 		public void Proc_AVISequence(out int count)
 		{
-			count = 0;
-
-			count = Process_AVISequencex(Thread_AVISequence.thread_mf);
+			count = Process_AVISequence(Thread_AVISequence.thread_mf);
 
 			// inform about success
 			if(Kvec_lib.bLanguage == 'E')
@@ -3002,13 +2990,11 @@ namespace KVEC_application
 
 		} // Proc_AVISequence
 		/// <summary>
-		/// Runs on the sequence worker thread and reports the result of Process_Sequencex.
+		/// Runs on the sequence worker thread and reports the result of Process_Sequence.
 		/// </summary>
 		public void Proc_Sequence(out int count)
 		{
-			count = 0;
-
-			count = Process_Sequencex(Thread_Sequence.thread_mf);
+			count = Process_Sequence(Thread_Sequence.thread_mf);
 
 			// inform about success
 			if(Kvec_lib.bLanguage == 'E')
@@ -3147,9 +3133,6 @@ namespace KVEC_application
 			});
 
 			// The rest is the normal batch run, with nfound and count filled by Process_Batch.
-			nfound = 0;
-			count = 0;
-
 			count = Process_Batch(Thread_HtmlConversion.thread_mf, out nfound); // run batch convert in separate thread!!!
 
 			// inform about success
@@ -3570,7 +3553,7 @@ namespace KVEC_application
 		/// <summary>
 		/// Choose SWF as internal viewer format
 		/// </summary>
-		public void menuItem_Selecr_SWF_Click(object sender, System.EventArgs e)
+		public void menuItem_Select_SWF_Click(object sender, System.EventArgs e)
 		{
 			Kvec_lib.iRequestedVectorType = 2;
 			if(!menuItem_Select_SWF.Checked)
@@ -3617,7 +3600,7 @@ namespace KVEC_application
 			}
 			else
 			{
-				// Conversion runs in the background through OutputImage_Show1; the result is
+				// Conversion runs in the background through OutputImage_ShowInBackground; the result is
 				// opened with Show Result.
 				new Thread_Conversion(input, this);
 
@@ -3626,7 +3609,7 @@ namespace KVEC_application
 
 				// The thread is STA like the other workers, because message boxes are shown from
 				// it.
-				Thread_Conversion.t = new Thread(new ThreadStart(Thread_Conversion.ThreadProc_OutputImage_Show1));
+				Thread_Conversion.t = new Thread(new ThreadStart(Thread_Conversion.ThreadProc_OutputImage_ShowInBackground));
 
 				Thread_Conversion.t.Name = "KVEC_OUTPUT_SHOW";
 				Thread_Conversion.t.SetApartmentState(ApartmentState.STA);
@@ -4135,7 +4118,7 @@ namespace KVEC_application
 			else
 			{
 				// Shows the last result files without converting.
-				OutputImage_Show2(input);
+				OutputImage_ShowResult(input);
 			}
 		}
 		/// <summary>
@@ -4180,8 +4163,8 @@ namespace KVEC_application
 			{
 				menuItem_Progress_Monitor.Checked = true;
 				Kvec_lib.progress_monitor = 1;
-				Kvec_lib.SetKVEC_DisplayStatus(Kvec_lib.ca);
-				System.GC.KeepAlive(Kvec_lib.ca);
+				Kvec_lib.SetKVEC_DisplayStatus(Kvec_lib.displayStatusCallback);
+				System.GC.KeepAlive(Kvec_lib.displayStatusCallback);
 			}
 		}
 		/// <summary>

@@ -1,10 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Drawing.Printing;
-using System.Drawing;
-using System.Resources;
-
-using KVEC_util;
 
 namespace KVEC_application {
 	public class OFormat {

@@ -102,13 +102,13 @@ public class PFormat
 
 	static PType makePType(String description, double paperx, double papery) 
 	{
-		PType tmp = new PType();
+		PType pType = new PType();
 
-		tmp.description = description;
-		tmp.paperx = paperx;
-		tmp.papery = papery;
+		pType.description = description;
+		pType.paperx = paperx;
+		pType.papery = papery;
 
-		return tmp;
+		return pType;
 	}
 
 } // PFormat class

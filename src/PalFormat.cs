@@ -13,7 +13,7 @@ public class PalFormat
 		// All four channels of every entry are set to zero.
 		for(int i = 0; i < 256; i++) {
 			Palette[i].rgbRed = Palette[i].rgbGreen = Palette[i].rgbBlue =
-			Palette[i].rgbReserved = (byte)0;
+			Palette[i].rgbReserved = 0;
 		} 
 
 		return Palette;

@@ -9,25 +9,25 @@ namespace KVEC_application {
 	/// </summary>
 	public class Progress {
 		private static string desc = null;
-		private static int np_old = -1;
+		private static int percent_old = -1;
 		private static int n1_old = -1;
 		private static int n2_old = -1;
-		private static int nproc = 0;
-		private static Progress_FRM p = null;
+		private static int percent = 0;
+		private static Progress_FRM progressForm = null;
 
 		public static void initDisplayForm(Form mdiParent) {
-			p = new Progress_FRM(mdiParent);
+			progressForm = new Progress_FRM(mdiParent);
 		}
 		
 		public static void initDisplayForm() {
-			p = new Progress_FRM();
+			progressForm = new Progress_FRM();
 		}
 		
 		public static void deInitDisplayForm() {
-			if (p != null) {
-				p.Close();
+			if (progressForm != null) {
+				progressForm.Close();
 			}
-			p = null;
+			progressForm = null;
 		}
 		
 		/// <summary>
@@ -41,32 +41,32 @@ namespace KVEC_application {
 
 			if (call_data.n2 != 0) {
 				// Truncates the percentage. For example, 2/3 gives 66.
-				nproc = (int)(100.0*((double)call_data.n1/call_data.n2));
+				percent = (int)(100.0*((double)call_data.n1/call_data.n2));
 			} else {
 				return;
 			}
 
-			if (np_old == nproc) {
+			if (percent_old == percent) {
 				return;
 			}
 
 			// Neue Bekanntmachung anzeigen
-			if (nproc < np_old || np_old == -1) {
-				n2_old = n1_old = np_old = -1;
+			if (percent < percent_old || percent_old == -1) {
+				n2_old = n1_old = percent_old = -1;
 				desc = new String(call_data.desc);
 				// The description is a fixed char buffer, so it is cut at the first NUL character.
 				int pos = desc.IndexOf("\0");
 				if (pos >= 0) {
 					desc = desc.Substring(0, pos);
 				}
-				p.setProgress(call_data.n1, call_data.n2, desc, 1);
+				progressForm.setProgress(call_data.n1, call_data.n2, desc, 1);
 			} else {
-				p.setProgress(call_data.n1, call_data.n2, desc, 0);
+				progressForm.setProgress(call_data.n1, call_data.n2, desc, 0);
 			}
 
 			n1_old = call_data.n1;
 			n2_old = call_data.n2;
-			np_old = nproc;
+			percent_old = percent;
 		}
 	}
 }

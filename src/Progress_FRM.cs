@@ -95,7 +95,7 @@ namespace KVEC_application
 	  {
   		// Scaled to the bar's default 0..100 range, e.g. 37 of 148 gives 25; values outside it
   		// make the setter throw.
-  		this.progressBar.Value = (int)( 100.0 * (double)current_value / (double)max_value);
+  		this.progressBar.Value = (int)( 100.0 * current_value / max_value);
 
 	  // The percentage is mirrored into the parent's title only while that window is minimised.
 	  if(MdiParent != null && MdiParent.WindowState == System.Windows.Forms.FormWindowState.Minimized)

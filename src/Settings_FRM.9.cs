@@ -2059,14 +2059,14 @@ if (!check_comments( ref  Kvec_lib.kvec_parameter_temp, ref  Kvec_lib.kvec_param
 	// viewer unchanged.
 	if (Kvec_lib.kvec_parameter_conv.gui_viewer_type_isdefault==0) 
       {if (Kvec_lib.kvec_parameter_conv.gui_viewer_type<=1) 
-          {((Main_FRM)MdiParent).menuItem_Selecr_SWF_Click(null, null);}
+          {((Main_FRM)MdiParent).menuItem_Select_SWF_Click(null, null);}
 
        else if (Kvec_lib.kvec_parameter_conv.gui_viewer_type==2)
           {((Main_FRM)MdiParent).menuItem_Select_SVG_Click(null, null);}
 
    } else if (Kvec_lib.kvec_parameter_conv.gui_viewer_type_isdefault==1) 
 
-    { ((Main_FRM)MdiParent).menuItem_Selecr_SWF_Click(null,null); }
+    { ((Main_FRM)MdiParent).menuItem_Select_SWF_Click(null,null); }
 
 	  
 

@@ -22,9 +22,7 @@ namespace KVEC_application
             thread_mf = mf;
         }
 
-        // 入力ベクトル時系列（またはベクトル時空間）のベクトルマップ表示までの
-        // 過程を自動実行し，結果列をAVIファイルとして記録する
-        // スレッド化して呼ぶ
+        // Builds the AVI file from the frames of the sequence; runs as a background thread.
 
         public static void ThreadProc_Sequence()
         {

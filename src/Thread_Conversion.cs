@@ -18,9 +18,9 @@ namespace KVEC_application
 			thread_mf = mf;
 		}
 
-		public static void ThreadProc_OutputImage_Show1()
+		public static void ThreadProc_OutputImage_ShowInBackground()
 		{
-			thread_mf.OutputImage_Show1(file);
+			thread_mf.OutputImage_ShowInBackground(file);
 		}
 	}
 

@@ -61,7 +61,7 @@ namespace KVEC_application.Tests
 		{
 			Main_FRM mf = Ui.Start();
 			Ui.Call(mf, "menuItem_debug_Click", null, null);
-			Debug_FRM debug = Debug.d;
+			Debug_FRM debug = Debug.debugForm;
 			Assert.NotNull(debug);
 			Assert.False(Ui.Field<MenuItem>(mf, "menuItem_debug").Enabled);
 
@@ -71,7 +71,7 @@ namespace KVEC_application.Tests
 			Assert.Contains("could not read " + bad, debug.textBox_debug.Text);
 
 			debug.Close();
-			Assert.Null(Debug.d);
+			Assert.Null(Debug.debugForm);
 			Assert.True(Ui.Field<MenuItem>(mf, "menuItem_debug").Enabled);
 		}
 
@@ -145,7 +145,7 @@ namespace KVEC_application.Tests
 			Assert.Equal(1, Kvec_lib.iRequestedVectorType);
 			mf.menuItem_SWF_mode3_Click(null, null);
 			Assert.Equal(3, Kvec_lib.swf_viewer_scalemode);
-			mf.menuItem_Selecr_SWF_Click(null, null);
+			mf.menuItem_Select_SWF_Click(null, null);
 			Assert.Equal(2, Kvec_lib.iRequestedVectorType);
 		}
 
