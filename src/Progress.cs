@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KVEC_util;
 
 namespace KVEC_application {
 	/// <summary>

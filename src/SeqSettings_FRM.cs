@@ -70,8 +70,8 @@ namespace KVEC_application
 		private System.Windows.Forms.ToolTip ToolTip;
 		public static string[] InFilenames = null;
 		public static string[] OutFilenames = null;
-		public Settings_FRM settingsForm1;
-		public Settings_FRM settingsForm2;
+		public Settings_FRM settingsForm_start;
+		public Settings_FRM settingsForm_end;
 		private int rc;
 		private System.Windows.Forms.ComboBox comboBox_video_codec;
 		private System.Windows.Forms.Label label_video_codec;
@@ -619,9 +619,9 @@ namespace KVEC_application
 			this.Closing += new CancelEventHandler(SeqSettings_FRM_Closing);
 			checkBox_nseq.CheckedChanged += new System.EventHandler(this.change_item);
 			// The start-settings form is bound by ref to the source parameter and comment buffers.
-			settingsForm1 = new Settings_FRM(MdiParent,Kvec_lib.SeqInfo.pSource_parameter,Kvec_lib.SeqInfo.pSource_comment,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
+			settingsForm_start = new Settings_FRM(MdiParent,Kvec_lib.SeqInfo.pSource_parameter,Kvec_lib.SeqInfo.pSource_comment,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
 			// The end-settings form is bound by ref to the destination buffers.
-			settingsForm2 = new Settings_FRM(MdiParent,Kvec_lib.SeqInfo.pDest_parameter,Kvec_lib.SeqInfo.pDest_comment,ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
+			settingsForm_end = new Settings_FRM(MdiParent,Kvec_lib.SeqInfo.pDest_parameter,Kvec_lib.SeqInfo.pDest_comment,ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
 			// These output format descriptions are indexed by the start form's format selection
 			// when the output name is chosen.
 			oFormat = OFormat.getOTypes();
@@ -1047,10 +1047,10 @@ namespace KVEC_application
 			}
 
 			// Both settings forms are closed once the sequence settings are applied.
-			if(settingsForm1 != null)
-				settingsForm1.Close();
-			if(settingsForm2 != null)
-				settingsForm2.Close();
+			if(settingsForm_start != null)
+				settingsForm_start.Close();
+			if(settingsForm_end != null)
+				settingsForm_end.Close();
 
 		}
 
@@ -1211,7 +1211,7 @@ namespace KVEC_application
 		{
 			// The extension comes from the format chosen in the start-settings form. The combo box
 			// needs a selected index of 0 or more to index oFormat.
-			string ext = (string)oFormat[settingsForm1.comboBox_format.SelectedIndex].ext;
+			string ext = oFormat[settingsForm_start.comboBox_format.SelectedIndex].ext;
 			result_out = DialogResult.Cancel;
 			if (Kvec_lib.bLanguage == 'E')
 			{ 
@@ -1273,7 +1273,7 @@ namespace KVEC_application
 			{
 				// Loading writes into the source buffers, then refreshes the file fields from
 				// SeqInfo.
-				settingsForm1.loadSettings(null,Kvec_lib.SeqInfo.pSource_parameter,Kvec_lib.SeqInfo.pSource_comment,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
+				settingsForm_start.loadSettings(null,Kvec_lib.SeqInfo.pSource_parameter,Kvec_lib.SeqInfo.pSource_comment,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
 				textBox_InputFilename_Text = Kvec_lib.SeqInfo.InputFile;
 				textBox_InputFilename.Text = Path.GetFileName(Kvec_lib.SeqInfo.InputFile); 
 				textBox_OutputFilename_Text = Kvec_lib.SeqInfo.OutputFile;
@@ -1283,9 +1283,9 @@ namespace KVEC_application
 				// Avi convert
 				textBox_AVI_outputFilename.Text = Kvec_lib.SeqInfo.avi_outputFile;
 				
-				settingsForm1.initSettingsFrm(0,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
+				settingsForm_start.initSettingsFrm(0,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
 
-				settingsForm1.Show();
+				settingsForm_start.Show();
 				// These remember the current files so later file dialogs open in their folders.
 				param_input  = Kvec_lib.SeqInfo.InputFile;
 				param_output = Kvec_lib.SeqInfo.OutputFile;
@@ -1321,11 +1321,11 @@ namespace KVEC_application
 			{
 				// This is the same flow as the start settings but for the destination buffers.
 				// Only the end parameter field is refreshed.
-				settingsForm2.loadSettings(null,Kvec_lib.SeqInfo.pDest_parameter,Kvec_lib.SeqInfo.pDest_comment,ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
+				settingsForm_end.loadSettings(null,Kvec_lib.SeqInfo.pDest_parameter,Kvec_lib.SeqInfo.pDest_comment,ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
 				textBox_end_parameter_Text = Kvec_lib.SeqInfo.end_parameter_file;
 				textBox_end_parameter.Text = Path.GetFileName(Kvec_lib.SeqInfo.end_parameter_file);
-				settingsForm2.initSettingsFrm(0,ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
-				settingsForm2.Show();
+				settingsForm_end.initSettingsFrm(0,ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
+				settingsForm_end.Show();
 				// These remember the files for the initial folders of later file dialogs.
 				param_input  = Kvec_lib.SeqInfo.InputFile;
 				param_output = Kvec_lib.SeqInfo.OutputFile;
@@ -1339,8 +1339,8 @@ namespace KVEC_application
 			textBox_InputFilename.Text = Kvec_lib.SeqInfo.InputFile;
 			textBox_OutputFilename.Text = Kvec_lib.SeqInfo.OutputFile;
 			textBox_AVI_outputFilename.Text = Kvec_lib.SeqInfo.avi_outputFile;
-			settingsForm1.initSettingsFrm(0,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
-			settingsForm1.Show();
+			settingsForm_start.initSettingsFrm(0,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
+			settingsForm_start.Show();
 			button_apply.Enabled= true;
 		}
 
@@ -1349,25 +1349,25 @@ namespace KVEC_application
 			textBox_InputFilename.Text = Kvec_lib.SeqInfo.InputFile;
 			textBox_OutputFilename.Text = Kvec_lib.SeqInfo.OutputFile;
 			textBox_AVI_outputFilename.Text = Kvec_lib.SeqInfo.avi_outputFile;
-			settingsForm2.initSettingsFrm(0,ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
-			settingsForm2.Show();
+			settingsForm_end.initSettingsFrm(0,ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
+			settingsForm_end.Show();
 			button_apply.Enabled= true;
 		}
 
 
 		private void menuItem_save_StartSettings_Click(object sender, System.EventArgs e)
 		{
-			settingsForm1.saveSettings(Kvec_lib.SeqInfo.pSource_parameter,Kvec_lib.SeqInfo.pSource_comment,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
+			settingsForm_start.saveSettings(Kvec_lib.SeqInfo.pSource_parameter,Kvec_lib.SeqInfo.pSource_comment,ref Kvec_lib.SeqInfo.Source_parameter,ref Kvec_lib.SeqInfo.Source_comment);
 			// The shown name is taken from the settings form's save dialog after saving.
-			textBox_start_parameter_Text = settingsForm1.saveFileDialog.FileName;
-			textBox_start_parameter.Text = Path.GetFileName(settingsForm1.saveFileDialog.FileName);
+			textBox_start_parameter_Text = settingsForm_start.saveFileDialog.FileName;
+			textBox_start_parameter.Text = Path.GetFileName(settingsForm_start.saveFileDialog.FileName);
 		}
 		
 		private void menuItem_save_EndSettings_Click(object sender, System.EventArgs e)
 		{
-			settingsForm2.saveSettings(Kvec_lib.SeqInfo.pDest_parameter,Kvec_lib.SeqInfo.pDest_comment, ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
-			textBox_end_parameter_Text = settingsForm2.saveFileDialog.FileName;
-			textBox_end_parameter.Text = Path.GetFileName(settingsForm2.saveFileDialog.FileName);
+			settingsForm_end.saveSettings(Kvec_lib.SeqInfo.pDest_parameter,Kvec_lib.SeqInfo.pDest_comment, ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
+			textBox_end_parameter_Text = settingsForm_end.saveFileDialog.FileName;
+			textBox_end_parameter.Text = Path.GetFileName(settingsForm_end.saveFileDialog.FileName);
 		}
 
 
@@ -1384,7 +1384,7 @@ namespace KVEC_application
 			// This uses the same rule for the comment block: its old contents are freed first.
 			Marshal.StructureToPtr(Kvec_lib.SeqInfo.Dest_comment, Kvec_lib.SeqInfo.pDest_comment,true); 
 			//update form and parameters
-			settingsForm2.initSettingsFrm(1, ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);    
+			settingsForm_end.initSettingsFrm(1, ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);    
 			//Change end_parameter_filename
 			path = Path.GetFileNameWithoutExtension(textBox_start_parameter.Text);
 			ext_input = Path.GetExtension(textBox_start_parameter.Text);
@@ -1394,9 +1394,9 @@ namespace KVEC_application
 			textBox_end_parameter.Text = base_input;
 			// The stored end parameter file is the bare name, not a full path.
 			Kvec_lib.SeqInfo.end_parameter_file = textBox_end_parameter.Text;
-			settingsForm2.initSettingsFrm(0, ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
+			settingsForm_end.initSettingsFrm(0, ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
 			// This pushes the copied values through the end-settings form's own apply step.
-			settingsForm2.button_apply_Click(null,null);
+			settingsForm_end.button_apply_Click(null,null);
 			button_apply.Enabled= true;
 		}
 
@@ -1611,10 +1611,10 @@ namespace KVEC_application
 				return;
 			}
 			// Both settings forms are closed before the encoder thread is started.
-			if(settingsForm1 != null)
-				settingsForm1.Close();
-			if(settingsForm2 != null)
-				settingsForm2.Close();
+			if(settingsForm_start != null)
+				settingsForm_start.Close();
+			if(settingsForm_end != null)
+				settingsForm_end.Close();
 
 			new Thread_AVISequence((Main_FRM)MdiParent);
 			Progress.initDisplayForm(this.MdiParent);

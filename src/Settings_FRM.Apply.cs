@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KVEC_util;
 using System.IO;
 
 namespace KVEC_application {
@@ -33,13 +32,13 @@ public partial class Settings_FRM : System.Windows.Forms.Form {
   // kvec_fid.
   if ( comboBox_format.SelectedIndex != 11 )                        // vordefiniert
   { Kvec_lib.kvec_parameter_temp.format_isdefault = 0;
-    Kvec_lib.kvec_parameter_temp.format = (short) oFormat[comboBox_format.SelectedIndex].kvec_fid;
+    Kvec_lib.kvec_parameter_temp.format = oFormat[comboBox_format.SelectedIndex].kvec_fid;
     label_format.ForeColor = System.Drawing.Color.Blue ;}
   else                                                     // Automatic
   { Kvec_lib.kvec_parameter_temp.format_isdefault = 1; 
     // In automatic mode the format code is 30. The demo branches further down override it only
     // while format_isdefault is still 1.
-    Kvec_lib.kvec_parameter_temp.format = (short) 30;
+    Kvec_lib.kvec_parameter_temp.format = 30;
     label_format.ForeColor = System.Drawing.Color.Black ;}       
   
 
@@ -71,7 +70,7 @@ public partial class Settings_FRM : System.Windows.Forms.Form {
     groupBox_fill_pattern.ForeColor = System.Drawing.Color.Blue ;}
   else
   { Kvec_lib.kvec_parameter_temp.pattern_isdefault = 1; 
-    Kvec_lib.kvec_parameter_temp.pattern = (short) 1;
+    Kvec_lib.kvec_parameter_temp.pattern = 1;
     groupBox_fill_pattern.ForeColor = System.Drawing.Color.Black ;} 
  
 
@@ -1070,7 +1069,7 @@ public partial class Settings_FRM : System.Windows.Forms.Form {
 
   
   // transcolor    
-  radioButton_transparency_off.ForeColor=radioButton_transmode_color.ForeColor=radioButton3.ForeColor= System.Drawing.Color.Black ;
+  radioButton_transparency_off.ForeColor=radioButton_transmode_color.ForeColor=radioButton_transparency_auto.ForeColor= System.Drawing.Color.Black ;
   if ( radioButton_transparency_off.Checked ) 
     { Kvec_lib.kvec_parameter_temp.transcolor_mode_isdefault = 1;
       Kvec_lib.kvec_parameter_temp.transcolor_isdefault =1; }
@@ -1082,14 +1081,14 @@ public partial class Settings_FRM : System.Windows.Forms.Form {
       Kvec_lib.kvec_parameter_temp.transcolor.rgbGreen = (byte) Int32_Parse( textBox_tcolor_G.Text );
       Kvec_lib.kvec_parameter_temp.transcolor.rgbBlue = (byte) Int32_Parse( textBox_tcolor_B.Text );
       radioButton_transmode_color.ForeColor= System.Drawing.Color.Blue ;}
-  else if ( radioButton3.Checked ) 
+  else if ( radioButton_transparency_auto.Checked ) 
     { Kvec_lib.kvec_parameter_temp.transcolor_mode_isdefault = 0;
       Kvec_lib.kvec_parameter_temp.transcolor_isdefault = 0;
       Kvec_lib.kvec_parameter_temp.transcolor_mode = 2;
       Kvec_lib.kvec_parameter_temp.transcolor.rgbRed = (byte) Int32_Parse( textBox_tcolor_R.Text );
       Kvec_lib.kvec_parameter_temp.transcolor.rgbGreen = (byte) Int32_Parse( textBox_tcolor_G.Text );
       Kvec_lib.kvec_parameter_temp.transcolor.rgbBlue = (byte) Int32_Parse( textBox_tcolor_B.Text );
-      radioButton3.ForeColor= System.Drawing.Color.Blue ;}
+      radioButton_transparency_auto.ForeColor= System.Drawing.Color.Blue ;}
 
   // winding    
   radioButton_winding_unchanged.ForeColor=radioButton_winding_reversed.ForeColor=radioButton_winding_optimize.ForeColor= System.Drawing.Color.Black ;

@@ -6,13 +6,12 @@ namespace KVEC_application
     public partial class Settings_FRM : Form
     {
         /// <summary>
-        /// Public and static, so every Settings_FRM instance shares this one value; nothing shown
-        /// here reads or writes it.
+        /// Public and static, so every Settings_FRM instance shares this one value; nothing reads
+        /// or writes it.
         /// </summary>
         public static string help = "";
         /// <summary>
-        /// Static counter shared by all instances of the form; the handlers shown here never touch
-        /// it.
+        /// The status of the last help lookup, which the HelpRequested handlers hand to print_help.
         /// </summary>
         private static int rc = 0;
 

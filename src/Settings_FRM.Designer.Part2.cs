@@ -729,7 +729,7 @@ namespace KVEC_application
             // 
             this.groupBox_transparency.Controls.Add(this.radioButton_transparency_off);
             this.groupBox_transparency.Controls.Add(this.radioButton_transmode_color);
-            this.groupBox_transparency.Controls.Add(this.radioButton3);
+            this.groupBox_transparency.Controls.Add(this.radioButton_transparency_auto);
             this.groupBox_transparency.Location = new System.Drawing.Point(8, 120);
             this.groupBox_transparency.Name = "groupBox_transparency";
             this.groupBox_transparency.Size = new System.Drawing.Size(168, 48);
@@ -758,15 +758,15 @@ namespace KVEC_application
             this.radioButton_transmode_color.CheckedChanged += new System.EventHandler(this.radioButton_transmode_color_CheckedChanged);
             this.radioButton_transmode_color.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.radioButton_transparency_off_HelpRequested);
             // 
-            // radioButton3
+            // radioButton_transparency_auto
             // 
-            this.radioButton3.Location = new System.Drawing.Point(120, 16);
-            this.radioButton3.Name = "radioButton3";
-            this.radioButton3.Size = new System.Drawing.Size(48, 24);
-            this.radioButton3.TabIndex = 2;
-            this.radioButton3.Text = "auto";
-            this.radioButton3.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
-            this.radioButton3.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.radioButton_transparency_off_HelpRequested);
+            this.radioButton_transparency_auto.Location = new System.Drawing.Point(120, 16);
+            this.radioButton_transparency_auto.Name = "radioButton_transparency_auto";
+            this.radioButton_transparency_auto.Size = new System.Drawing.Size(48, 24);
+            this.radioButton_transparency_auto.TabIndex = 2;
+            this.radioButton_transparency_auto.Text = "auto";
+            this.radioButton_transparency_auto.CheckedChanged += new System.EventHandler(this.radioButton_transparency_auto_CheckedChanged);
+            this.radioButton_transparency_auto.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.radioButton_transparency_off_HelpRequested);
             // 
             // groupBox_mode
             // 

@@ -291,7 +291,7 @@ namespace KVEC_application
 			this.textBox_tiff_stripsize.Name = "textBox_tiff_stripsize";
 			this.textBox_tiff_stripsize.Size = new System.Drawing.Size(64, 20);
 			this.textBox_tiff_stripsize.TabIndex = 13;
-			this.textBox_tiff_stripsize.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.textBox_tiff_stripsize.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			this.textBox_tiff_stripsize.DoubleClick += new System.EventHandler(this.textBox_tiff_stripsize_DoubleClick);
 			// 
 			// checkBox_tiff_stripsize
@@ -302,7 +302,7 @@ namespace KVEC_application
 			this.checkBox_tiff_stripsize.TabIndex = 12;
 			this.checkBox_tiff_stripsize.Text = "stripsize (in bytes)";
 			this.checkBox_tiff_stripsize.CheckedChanged += new System.EventHandler(this.checkBox_tiff_stripsize_CheckedChanged);
-			this.checkBox_tiff_stripsize.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.checkBox_tiff_stripsize.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// textBox_tiff_yres
 			// 
@@ -311,7 +311,7 @@ namespace KVEC_application
 			this.textBox_tiff_yres.Name = "textBox_tiff_yres";
 			this.textBox_tiff_yres.Size = new System.Drawing.Size(32, 20);
 			this.textBox_tiff_yres.TabIndex = 11;
-			this.textBox_tiff_yres.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.textBox_tiff_yres.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			this.textBox_tiff_yres.DoubleClick += new System.EventHandler(this.textBox_tiff_yres_DoubleClick);
 			// 
 			// checkBox_tiff_yres
@@ -322,7 +322,7 @@ namespace KVEC_application
 			this.checkBox_tiff_yres.TabIndex = 10;
 			this.checkBox_tiff_yres.Text = "y-resolution in pixel per inch";
 			this.checkBox_tiff_yres.CheckedChanged += new System.EventHandler(this.checkBox_tiff_yres_CheckedChanged);
-			this.checkBox_tiff_yres.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.checkBox_tiff_yres.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// textBox_tiff_xres
 			// 
@@ -331,7 +331,7 @@ namespace KVEC_application
 			this.textBox_tiff_xres.Name = "textBox_tiff_xres";
 			this.textBox_tiff_xres.Size = new System.Drawing.Size(32, 20);
 			this.textBox_tiff_xres.TabIndex = 9;
-			this.textBox_tiff_xres.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.textBox_tiff_xres.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			this.textBox_tiff_xres.DoubleClick += new System.EventHandler(this.textBox_tiff_xres_DoubleClick);
 			// 
 			// checkBox_tiff_xres
@@ -342,7 +342,7 @@ namespace KVEC_application
 			this.checkBox_tiff_xres.TabIndex = 8;
 			this.checkBox_tiff_xres.Text = "x-resolution in pixel per inch";
 			this.checkBox_tiff_xres.CheckedChanged += new System.EventHandler(this.checkBox_tiff_xres_CheckedChanged);
-			this.checkBox_tiff_xres.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.checkBox_tiff_xres.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// checkBox_tiff_group3_option_fill
 			// 
@@ -350,7 +350,7 @@ namespace KVEC_application
 			this.checkBox_tiff_group3_option_fill.Name = "checkBox_tiff_group3_option_fill";
 			this.checkBox_tiff_group3_option_fill.Size = new System.Drawing.Size(16, 16);
 			this.checkBox_tiff_group3_option_fill.TabIndex = 7;
-			this.checkBox_tiff_group3_option_fill.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.checkBox_tiff_group3_option_fill.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// checkBox_tiff_append
 			// 
@@ -358,7 +358,7 @@ namespace KVEC_application
 			this.checkBox_tiff_append.Name = "checkBox_tiff_append";
 			this.checkBox_tiff_append.Size = new System.Drawing.Size(16, 16);
 			this.checkBox_tiff_append.TabIndex = 6;
-			this.checkBox_tiff_append.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.checkBox_tiff_append.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// groupBox_tiff_fillorder
 			// 
@@ -382,7 +382,7 @@ namespace KVEC_application
 			this.radioButton_tiff_fillorder_msb2lsb.TabIndex = 0;
 			this.radioButton_tiff_fillorder_msb2lsb.TabStop = true;
 			this.radioButton_tiff_fillorder_msb2lsb.Text = "msb2lsb";
-			this.radioButton_tiff_fillorder_msb2lsb.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_fillorder_msb2lsb.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_fillorder_lsb2msb
 			// 
@@ -391,7 +391,7 @@ namespace KVEC_application
 			this.radioButton_tiff_fillorder_lsb2msb.Size = new System.Drawing.Size(64, 16);
 			this.radioButton_tiff_fillorder_lsb2msb.TabIndex = 1;
 			this.radioButton_tiff_fillorder_lsb2msb.Text = "lsb2msb";
-			this.radioButton_tiff_fillorder_lsb2msb.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_fillorder_lsb2msb.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// groupBox_tiff_subfile_type
 			// 
@@ -416,7 +416,7 @@ namespace KVEC_application
 			this.radioButton_tiff_subfile_type_normal.TabIndex = 0;
 			this.radioButton_tiff_subfile_type_normal.TabStop = true;
 			this.radioButton_tiff_subfile_type_normal.Text = "normal";
-			this.radioButton_tiff_subfile_type_normal.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_subfile_type_normal.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_subfile_type_mask
 			// 
@@ -425,7 +425,7 @@ namespace KVEC_application
 			this.radioButton_tiff_subfile_type_mask.Size = new System.Drawing.Size(56, 16);
 			this.radioButton_tiff_subfile_type_mask.TabIndex = 1;
 			this.radioButton_tiff_subfile_type_mask.Text = "mask";
-			this.radioButton_tiff_subfile_type_mask.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_subfile_type_mask.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_subfile_type_page
 			// 
@@ -434,7 +434,7 @@ namespace KVEC_application
 			this.radioButton_tiff_subfile_type_page.Size = new System.Drawing.Size(72, 16);
 			this.radioButton_tiff_subfile_type_page.TabIndex = 2;
 			this.radioButton_tiff_subfile_type_page.Text = "multipage";
-			this.radioButton_tiff_subfile_type_page.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_subfile_type_page.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// groupBox_tiff_photoint
 			// 
@@ -460,7 +460,7 @@ namespace KVEC_application
 			this.radioButton_tiff_photoint_white.Size = new System.Drawing.Size(56, 16);
 			this.radioButton_tiff_photoint_white.TabIndex = 0;
 			this.radioButton_tiff_photoint_white.Text = "white";
-			this.radioButton_tiff_photoint_white.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_photoint_white.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_photoint_black
 			// 
@@ -469,7 +469,7 @@ namespace KVEC_application
 			this.radioButton_tiff_photoint_black.Size = new System.Drawing.Size(56, 16);
 			this.radioButton_tiff_photoint_black.TabIndex = 1;
 			this.radioButton_tiff_photoint_black.Text = "black";
-			this.radioButton_tiff_photoint_black.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_photoint_black.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_photoint_rgb
 			// 
@@ -480,7 +480,7 @@ namespace KVEC_application
 			this.radioButton_tiff_photoint_rgb.TabIndex = 2;
 			this.radioButton_tiff_photoint_rgb.TabStop = true;
 			this.radioButton_tiff_photoint_rgb.Text = "rgb";
-			this.radioButton_tiff_photoint_rgb.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_photoint_rgb.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_photoint_cmyk
 			// 
@@ -489,7 +489,7 @@ namespace KVEC_application
 			this.radioButton_tiff_photoint_cmyk.Size = new System.Drawing.Size(56, 16);
 			this.radioButton_tiff_photoint_cmyk.TabIndex = 3;
 			this.radioButton_tiff_photoint_cmyk.Text = "cmyk";
-			this.radioButton_tiff_photoint_cmyk.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_photoint_cmyk.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_photoint_palette
 			// 
@@ -498,7 +498,7 @@ namespace KVEC_application
 			this.radioButton_tiff_photoint_palette.Size = new System.Drawing.Size(56, 16);
 			this.radioButton_tiff_photoint_palette.TabIndex = 4;
 			this.radioButton_tiff_photoint_palette.Text = "palette";
-			this.radioButton_tiff_photoint_palette.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_photoint_palette.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_photoint_ycbcr
 			// 
@@ -507,7 +507,7 @@ namespace KVEC_application
 			this.radioButton_tiff_photoint_ycbcr.Size = new System.Drawing.Size(56, 16);
 			this.radioButton_tiff_photoint_ycbcr.TabIndex = 5;
 			this.radioButton_tiff_photoint_ycbcr.Text = "ycbcr";
-			this.radioButton_tiff_photoint_ycbcr.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_photoint_ycbcr.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// checkBox_tiff_predictor
 			// 
@@ -515,7 +515,7 @@ namespace KVEC_application
 			this.checkBox_tiff_predictor.Name = "checkBox_tiff_predictor";
 			this.checkBox_tiff_predictor.Size = new System.Drawing.Size(16, 16);
 			this.checkBox_tiff_predictor.TabIndex = 2;
-			this.checkBox_tiff_predictor.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.checkBox_tiff_predictor.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// groupBox_tiff_compression
 			// 
@@ -543,7 +543,7 @@ namespace KVEC_application
 			this.radioButton_tiff_compr_none.TabIndex = 0;
 			this.radioButton_tiff_compr_none.TabStop = true;
 			this.radioButton_tiff_compr_none.Text = "none";
-			this.radioButton_tiff_compr_none.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_compr_none.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_compr_huffman
 			// 
@@ -552,7 +552,7 @@ namespace KVEC_application
 			this.radioButton_tiff_compr_huffman.Size = new System.Drawing.Size(48, 16);
 			this.radioButton_tiff_compr_huffman.TabIndex = 1;
 			this.radioButton_tiff_compr_huffman.Text = "Huff";
-			this.radioButton_tiff_compr_huffman.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_compr_huffman.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_compr_fax3
 			// 
@@ -561,7 +561,7 @@ namespace KVEC_application
 			this.radioButton_tiff_compr_fax3.Size = new System.Drawing.Size(48, 16);
 			this.radioButton_tiff_compr_fax3.TabIndex = 2;
 			this.radioButton_tiff_compr_fax3.Text = "fax3";
-			this.radioButton_tiff_compr_fax3.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_compr_fax3.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_compr_fax4
 			// 
@@ -570,7 +570,7 @@ namespace KVEC_application
 			this.radioButton_tiff_compr_fax4.Size = new System.Drawing.Size(48, 16);
 			this.radioButton_tiff_compr_fax4.TabIndex = 3;
 			this.radioButton_tiff_compr_fax4.Text = "fax4";
-			this.radioButton_tiff_compr_fax4.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_compr_fax4.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_compr_LZW
 			// 
@@ -579,7 +579,7 @@ namespace KVEC_application
 			this.radioButton_tiff_compr_LZW.Size = new System.Drawing.Size(48, 16);
 			this.radioButton_tiff_compr_LZW.TabIndex = 4;
 			this.radioButton_tiff_compr_LZW.Text = "LZW";
-			this.radioButton_tiff_compr_LZW.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_compr_LZW.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_compr_pbits
 			// 
@@ -588,7 +588,7 @@ namespace KVEC_application
 			this.radioButton_tiff_compr_pbits.Size = new System.Drawing.Size(48, 16);
 			this.radioButton_tiff_compr_pbits.TabIndex = 5;
 			this.radioButton_tiff_compr_pbits.Text = "pbits";
-			this.radioButton_tiff_compr_pbits.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_compr_pbits.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// groupBox_tiff_byteorder
 			// 
@@ -610,7 +610,7 @@ namespace KVEC_application
 			this.radioButton_tiff_byteorder_M.Size = new System.Drawing.Size(32, 16);
 			this.radioButton_tiff_byteorder_M.TabIndex = 1;
 			this.radioButton_tiff_byteorder_M.Text = "M";
-			this.radioButton_tiff_byteorder_M.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_byteorder_M.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// radioButton_tiff_byteorder_I
 			// 
@@ -621,7 +621,7 @@ namespace KVEC_application
 			this.radioButton_tiff_byteorder_I.TabIndex = 0;
 			this.radioButton_tiff_byteorder_I.TabStop = true;
 			this.radioButton_tiff_byteorder_I.Text = "I";
-			this.radioButton_tiff_byteorder_I.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox9_HelpRequested);
+			this.radioButton_tiff_byteorder_I.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.groupBox_tiff_HelpRequested);
 			// 
 			// groupBox_raster
 			// 

@@ -132,7 +132,7 @@ namespace KVEC_application
             this.groupBox_transparency = new System.Windows.Forms.GroupBox();
             this.radioButton_transparency_off = new System.Windows.Forms.RadioButton();
             this.radioButton_transmode_color = new System.Windows.Forms.RadioButton();
-            this.radioButton3 = new System.Windows.Forms.RadioButton();
+            this.radioButton_transparency_auto = new System.Windows.Forms.RadioButton();
             this.groupBox_mode = new System.Windows.Forms.GroupBox();
             this.radioButton_mode_iso = new System.Windows.Forms.RadioButton();
             this.radioButton_mode_aniso = new System.Windows.Forms.RadioButton();

@@ -538,8 +538,8 @@ namespace KVEC_application {
         }
 
         /// <summary>
-        /// Transparency off and radioButton3 both lock the RGB colour fields; only colour mode
-        /// makes them editable.
+        /// Transparency off and auto both lock the RGB colour fields; only colour mode makes them
+        /// editable.
         /// </summary>
         private void radioButton_transparency_off_CheckedChanged(object sender, EventArgs e) {
             textBox_tcolor_R.Enabled = textBox_tcolor_G.Enabled = textBox_tcolor_B.Enabled = false;
@@ -549,7 +549,7 @@ namespace KVEC_application {
             textBox_tcolor_R.Enabled = textBox_tcolor_G.Enabled = textBox_tcolor_B.Enabled = true;
             button_apply.Enabled = true; button_reset.Enabled = true;
         }
-        private void radioButton3_CheckedChanged(object sender, EventArgs e) {
+        private void radioButton_transparency_auto_CheckedChanged(object sender, EventArgs e) {
             textBox_tcolor_R.Enabled = textBox_tcolor_G.Enabled = textBox_tcolor_B.Enabled = false;
             button_apply.Enabled = true; button_reset.Enabled = true;
         }

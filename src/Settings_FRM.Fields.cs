@@ -83,7 +83,7 @@ namespace KVEC_application {
         private RadioButton radioButton_voblack_dark;
         private CheckBox checkBox_vblack;
         private GroupBox groupBox2;
-        private RadioButton radioButton3;
+        private RadioButton radioButton_transparency_auto;
         private GroupBox groupBox_mode;
         private RadioButton radioButton_mode_iso;
         private RadioButton radioButton_mode_aniso;

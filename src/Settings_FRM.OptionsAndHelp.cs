@@ -800,7 +800,7 @@ namespace KVEC_application
 			print_help(pHelp, rc);
 		}
 
-		private void groupBox9_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+		private void groupBox_tiff_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
 		{
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "tiff", out rc);

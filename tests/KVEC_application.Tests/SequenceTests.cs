@@ -48,8 +48,8 @@ namespace KVEC_application.Tests
 			string input = Images.Make(Path.Combine(dir, "in.bmp"), 16, 12, ImageFormat.Bmp, Color.Red, Color.Yellow);
 			SeqSettings_FRM q = mf.SeqSettingsForm;
 			Ui.Call(mf, "menuItem_SeqSettings_Click", null, null);
-			Set(Ui.Field<Settings_FRM>(q, "settingsForm1"), "10", "PNG");
-			Set(Ui.Field<Settings_FRM>(q, "settingsForm2"), "50", "PNG");
+			Set(Ui.Field<Settings_FRM>(q, "settingsForm_start"), "10", "PNG");
+			Set(Ui.Field<Settings_FRM>(q, "settingsForm_end"), "50", "PNG");
 			Apply(q, input, output, "4", true, true);
 			Assert.True(mf.menuItem_sequence.Enabled);
 
@@ -89,8 +89,8 @@ namespace KVEC_application.Tests
 				Images.Make(Path.Combine(dir, "2.bmp"), 8, 6, ImageFormat.Bmp, Color.Blue) };
 			SeqSettings_FRM q = mf.SeqSettingsForm;
 			Ui.Call(mf, "menuItem_SeqSettings_Click", null, null);
-			Set(Ui.Field<Settings_FRM>(q, "settingsForm1"), "10", "PNG");
-			Set(Ui.Field<Settings_FRM>(q, "settingsForm2"), "10", "PNG");
+			Set(Ui.Field<Settings_FRM>(q, "settingsForm_start"), "10", "PNG");
+			Set(Ui.Field<Settings_FRM>(q, "settingsForm_end"), "10", "PNG");
 			Ui.Messages(() => Ui.Call(q, "button_openSequence_Click", null, EventArgs.Empty),
 				file: string.Join(" ", inputs.Select(f => "\"" + f + "\"")));
 			Apply(q, inputs[1], output, "3", true, true);
