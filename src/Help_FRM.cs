@@ -28,7 +28,7 @@ namespace KVEC_application
 		/// rc -1 means kvec.txt is missing, 0 means no entry for the keyword; anything else shows
 		/// the text at pHelp.
 		/// </summary>
-		public void prnt_help(System.IntPtr pHelp, int rc)
+		public void print_help(System.IntPtr pHelp, int rc)
 		{
 		String helptext = Marshal.PtrToStringAnsi(pHelp);
 		if(rc == -1)

@@ -9,7 +9,6 @@ using System.Resources;
 
 using AxSVGACTIVEXLib;
 using AxShockwaveFlashObjects;
-using KVEC_util;
 
 namespace KVEC_application {
 	/// <summary>
@@ -37,7 +36,7 @@ namespace KVEC_application {
 		private double zoomFactor=1;
 		private double o_width = 0;
 		private double o_height = 0;
-		private int imageType = 0;
+		private int imageType = IMAGE_TYPE_NULL;
 		private System.Windows.Forms.PrintDialog printDialog;
 		private System.Drawing.Printing.PrintDocument printDocument;
 		public System.Windows.Forms.StatusBarPanel panel_image_height;
@@ -142,10 +141,10 @@ namespace KVEC_application {
 				// 0.5, so the result is 400x200. A size not known (a width or height of 0) is
 				// shown at 400x400.
 				if (width == 0 || height == 0) width = height = 400;
-				double tmp1 = 400/width,
-					tmp2 = 400/height;
-				if (tmp1<tmp2) scaleFactor = tmp1;
-				else scaleFactor = tmp2;
+				double scaleX = 400/width,
+					scaleY = 400/height;
+				if (scaleX<scaleY) scaleFactor = scaleX;
+				else scaleFactor = scaleY;
 			}
 
 			//
@@ -253,22 +252,20 @@ namespace KVEC_application {
 				Kvec_lib.iActualImageOutputType = imageType = IMAGE_TYPE_RASTER;
 				viewer_control = pictureBox;
 			}
-			// inout is 1 for input and 2 for output. The literals 1 and 2 here match
-			// IMAGE_TYPE_RASTER and IMAGE_TYPE_VECTOR, and the placeholder type sets no panel
-			// text.
-			if (inout == 1 && imageType == 1) {
+			// inout is 1 for input and 2 for output; the placeholder type sets no panel text.
+			if (inout == 1 && imageType == IMAGE_TYPE_RASTER) {
 				panel_image_name.Text = "raster input: "+Kvec_lib.source_file;
 				panel_image_bitdepth.Text = "bit: "+Kvec_lib.input_bitdepth.ToString();
 				Text = "INPUT (RASTER)";
-			} else if (inout == 1 && imageType == 2) {
+			} else if (inout == 1 && imageType == IMAGE_TYPE_VECTOR) {
 				panel_image_name.Text = "vector input: "+Kvec_lib.source_file;
 				panel_image_bitdepth.Text = "bit: "+Kvec_lib.input_bitdepth.ToString();
 				Text = "INPUT (VECTOR)";
-			} else if (inout == 2 && imageType == 1) {
+			} else if (inout == 2 && imageType == IMAGE_TYPE_RASTER) {
 				panel_image_name.Text = "raster output";
 				panel_image_bitdepth.Text = "bit: "+Kvec_lib.output_bitdepth.ToString();
 				Text = "OUTPUT (RASTER)";
-			} else if (inout == 2 && imageType == 2) {
+			} else if (inout == 2 && imageType == IMAGE_TYPE_VECTOR) {
 				panel_image_name.Text = "vector output";
 				panel_image_bitdepth.Text = "bit: "+Kvec_lib.output_bitdepth.ToString();
 				Text = "OUTPUT (VECTOR)";
@@ -481,7 +478,7 @@ namespace KVEC_application {
 			// Repeated division never reaches 0, so in practice only the placeholder blocks
 			// zooming out.
 			if (zoomFactor <= 0) return false;
-			else if (isNullPicture==true) return false;
+			else if (isNullPicture) return false;
 			else return true;
 		}
 		
@@ -493,7 +490,7 @@ namespace KVEC_application {
 			// The check happens before the next multiply, so one more step is allowed past 8. For
 			// example, 6.85 gives about 11.09.
 			if (zoomFactor > MAX_ZOOM) return false;
-			else if (isNullPicture==true) return false;
+			else if (isNullPicture) return false;
 			else return true;
 		}
 		
@@ -506,13 +503,13 @@ namespace KVEC_application {
 			Graphics winGraph = this.CreateGraphics();
 			img = new Bitmap(this.ClientRectangle.Width, this.ClientRectangle.Height, winGraph);
 			Graphics memGraph = Graphics.FromImage(img);
-			IntPtr dc1 = winGraph.GetHdc();
-			IntPtr dc2 = memGraph.GetHdc();
+			IntPtr winDC = winGraph.GetHdc();
+			IntPtr memDC = memGraph.GetHdc();
 			// 0x00CC0020 is SRCCOPY, a plain copy from the window DC into the bitmap. It copies
 			// only the part that is visible on screen.
-			BitBlt(dc2, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, dc1, 0, 0, 0x00CC0020);
-			winGraph.ReleaseHdc(dc1);
-			memGraph.ReleaseHdc(dc2);
+			BitBlt(memDC, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, winDC, 0, 0, 0x00CC0020);
+			winGraph.ReleaseHdc(winDC);
+			memGraph.ReleaseHdc(memDC);
 			winGraph.Dispose();
 			memGraph.Dispose();
 			statusBar.Visible = true;

@@ -1497,10 +1497,10 @@ namespace KVEC_application
 
 		private void button_start_parameter_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
 		{
-			Help_FRM    frmHelp1 = new Help_FRM();
-			// rc receives the status that prnt_help interprets.
+			Help_FRM helpwin = new Help_FRM();
+			// rc receives the status that print_help interprets.
 			IntPtr hlp = Kvec_lib.process_help(Kvec_lib.bLanguage, "sequence", out rc);
-			frmHelp1.prnt_help(hlp, rc );
+			helpwin.print_help(hlp, rc );
 		}
 
 		private void checkBox_generate_Sequence_CheckedChanged(object sender, System.EventArgs e)

@@ -505,11 +505,11 @@ namespace KVEC_application
 		private void label_format_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
 		{
 			// These keywords go to the separate help window instead of a plain message box.
-			// Help_FRM.prnt_help receives the same pointer and rc pair as print_help.
+			// The help window receives the same pointer and rc pair as print_help.
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "format", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void groupBox_reduce_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
@@ -643,7 +643,7 @@ namespace KVEC_application
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "paper", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void comboBox_pattern_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
@@ -805,7 +805,7 @@ namespace KVEC_application
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "tiff", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void checkBox_ilist_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
@@ -813,7 +813,7 @@ namespace KVEC_application
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "process", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void checkBox_graph_func_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
@@ -821,7 +821,7 @@ namespace KVEC_application
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "func", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void checkBox_graph_xmin_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
@@ -913,7 +913,7 @@ namespace KVEC_application
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "justify", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void radioButton_png_color_bitdepth1_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
@@ -921,7 +921,7 @@ namespace KVEC_application
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "png", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void radioButton_random_polylines_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
@@ -929,7 +929,7 @@ namespace KVEC_application
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "random", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void checkBox_progressive_gritfactor_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
@@ -951,7 +951,7 @@ namespace KVEC_application
 			Help_FRM helpwin = new Help_FRM();
 			IntPtr pHelp = Kvec_lib.process_help(Kvec_lib.bLanguage, "html", out rc);
 
-			helpwin.prnt_help(pHelp, rc);
+			helpwin.print_help(pHelp, rc);
 		}
 
 		private void radioButton_GUI_scmode_iso1_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
