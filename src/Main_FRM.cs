@@ -69,11 +69,11 @@ namespace KVEC_application
 		private System.Windows.Forms.MenuItem menuItem_batch;
 		public System.Windows.Forms.ToolBarButton toolBarButton_batch;
 		public System.Windows.Forms.ToolBarButton toolBarButton_sequence;
-		private System.Windows.Forms.OpenFileDialog openFileDialog1;
+		private System.Windows.Forms.OpenFileDialog openFileDialog_batch;
 
 		private string input;
 		private OFormat.OType[] oFormat;
-		private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
+		private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog_batch;
 		private System.Windows.Forms.MenuItem menuItem_html;
 		private System.Windows.Forms.MenuItem menuItem_SWF_mode;
 		public System.Windows.Forms.MenuItem menuItem_SWF_mode0;
@@ -420,8 +420,8 @@ namespace KVEC_application
 			this.toolBarButton_batch = new System.Windows.Forms.ToolBarButton();
 			this.toolBarButton_sequence = new System.Windows.Forms.ToolBarButton();
 			this.imageList = new System.Windows.Forms.ImageList(this.components);
-			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-			this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
+			this.openFileDialog_batch = new System.Windows.Forms.OpenFileDialog();
+			this.folderBrowserDialog_batch = new System.Windows.Forms.FolderBrowserDialog();
 			this.SuspendLayout();
 			// 
 			// openFileDialog
@@ -897,14 +897,14 @@ namespace KVEC_application
 			this.imageList.Images.SetKeyName(18, "");
 			this.imageList.Images.SetKeyName(19, "Seq_logo.bmp");
 			// 
-			// openFileDialog1
+			// openFileDialog_batch
 			// 
-			this.openFileDialog1.Filter= "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|vector images *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC;*.KVEC| all files |*.*";
-			this.openFileDialog1.Multiselect = true;
+			this.openFileDialog_batch.Filter= "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|vector images *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC;*.KVEC| all files |*.*";
+			this.openFileDialog_batch.Multiselect = true;
 			// 
-			// folderBrowserDialog1
+			// folderBrowserDialog_batch
 			// 
-			this.folderBrowserDialog1.Description = "Please select an output directory";
+			this.folderBrowserDialog_batch.Description = "Please select an output directory";
 			// 
 			// Main_FRM
 			// 
@@ -1767,42 +1767,42 @@ namespace KVEC_application
 			#region Language
 			if(Kvec_lib.bLanguage == 'E')
 			{
-				openFileDialog1.Title = "Please select all files to be converted";
-				folderBrowserDialog1.Description = "Please select a destination directory";
+				openFileDialog_batch.Title = "Please select all files to be converted";
+				folderBrowserDialog_batch.Description = "Please select a destination directory";
 			}
 			else if(Kvec_lib.bLanguage == 'G')
 			{
-				openFileDialog1.Title = "Bitte wählen Sie Dateien zum Konvertieren aus";
-				folderBrowserDialog1.Description = "Bitte wählen Sie ein Ziel-Verzeichnis";
+				openFileDialog_batch.Title = "Bitte wählen Sie Dateien zum Konvertieren aus";
+				folderBrowserDialog_batch.Description = "Bitte wählen Sie ein Ziel-Verzeichnis";
 			}
 			else if(Kvec_lib.bLanguage == 'T')
 			{
-				openFileDialog1.Title = "Ke konverzi zvolte všechny soubory, prosím.";
-				folderBrowserDialog1.Description = "Prosím, zvolte cílový adresár nebo složku";
+				openFileDialog_batch.Title = "Ke konverzi zvolte všechny soubory, prosím.";
+				folderBrowserDialog_batch.Description = "Prosím, zvolte cílový adresár nebo složku";
 			}
 			else if(Kvec_lib.bLanguage == 'F')
 			{
-				openFileDialog1.Title = "";
-				folderBrowserDialog1.Description = "";
+				openFileDialog_batch.Title = "";
+				folderBrowserDialog_batch.Description = "";
 			}
 			#endregion
 
-			doit = openFileDialog1.ShowDialog(form);
+			doit = openFileDialog_batch.ShowDialog(form);
 			// nfound is the number of names the dialog returned, read before checking whether the
 			// dialog was confirmed.
-			nfound = openFileDialog1.FileNames.Length;
+			nfound = openFileDialog_batch.FileNames.Length;
 			if(doit == System.Windows.Forms.DialogResult.OK)
 			{
 				// The folder dialog starts in the directory of the first selected file. Cancelling
 				// it does not cancel the batch; the outputs then go next to their inputs.
-				folderBrowserDialog1.SelectedPath = Path.GetDirectoryName(openFileDialog1.FileNames[0]);
-				selectDirectory = folderBrowserDialog1.ShowDialog(form);
+				folderBrowserDialog_batch.SelectedPath = Path.GetDirectoryName(openFileDialog_batch.FileNames[0]);
+				selectDirectory = folderBrowserDialog_batch.ShowDialog(form);
 			}
 			// Every path through here ends with deInitDisplayForm, so the progress form opened by
 			// the caller is always closed.
 			if(doit == System.Windows.Forms.DialogResult.OK)
 			{
-				string[] outputNames = new string[openFileDialog1.FileNames.Length];
+				string[] outputNames = new string[openFileDialog_batch.FileNames.Length];
 
 				oFormat = OFormat.getOTypes();
 				// Maps the numeric output format to its file extension through the OFormat table.
@@ -1836,17 +1836,17 @@ namespace KVEC_application
 
 				if(doit == System.Windows.Forms.DialogResult.Yes) // user reply to confirm message
 				{
-					for( i = 0; i < openFileDialog1.FileNames.Length; i ++)
+					for( i = 0; i < openFileDialog_batch.FileNames.Length; i ++)
 					{
 
 						#region -> GENERATE OUTPUTFILENAMES
 
-						string inputExt = Path.GetExtension(openFileDialog1.FileNames[i]);
+						string inputExt = Path.GetExtension(openFileDialog_batch.FileNames[i]);
 
 						// Generate output fileName, including extension
 						if(selectDirectory != System.Windows.Forms.DialogResult.OK)
 						{
-							outputNames[i] = openFileDialog1.FileNames[i];
+							outputNames[i] = openFileDialog_batch.FileNames[i];
 							// Only the final suffix, the input extension, is swapped; a name
 							// without one gets ext added. Example: "C:\img\photo.jpg" with ext
 							// ".svg" becomes "C:\img\photo.svg".
@@ -1854,10 +1854,10 @@ namespace KVEC_application
 						}
 						else
 						{
-							outputNames[i]  = folderBrowserDialog1.SelectedPath + "\\";
+							outputNames[i]  = folderBrowserDialog_batch.SelectedPath + "\\";
 	
 							// get file name
-							outputNames[i] = outputNames[i] + Path.GetFileName(openFileDialog1.FileNames[i]);
+							outputNames[i] = outputNames[i] + Path.GetFileName(openFileDialog_batch.FileNames[i]);
 
 							// set extensions
 							if(outputNames[i] != "") outputNames[i] = outputNames[i].Substring(0, outputNames[i].Length - inputExt.Length) + ext;
@@ -1882,25 +1882,25 @@ namespace KVEC_application
 						if(Kvec_lib.bLanguage == 'E')
 						{
 							Progress_FRM uiForm = (Progress_FRM)form.ActiveMdiChild;
-							uiForm.Text = "convert " + Path.GetFileName(openFileDialog1.FileNames[i]) 
-								+ " (no. " + i + " of " + openFileDialog1.FileNames.Length + ")";
+							uiForm.Text = "convert " + Path.GetFileName(openFileDialog_batch.FileNames[i]) 
+								+ " (no. " + i + " of " + openFileDialog_batch.FileNames.Length + ")";
 						}
 						else if(Kvec_lib.bLanguage == 'G')
 						{
 							Progress_FRM uiForm = (Progress_FRM)form.ActiveMdiChild;
-							uiForm.Text = "Konvertiere " + Path.GetFileName(openFileDialog1.FileNames[i])
-								+ " (Nr. " + i + " von " + openFileDialog1.FileNames.Length + ")";
+							uiForm.Text = "Konvertiere " + Path.GetFileName(openFileDialog_batch.FileNames[i])
+								+ " (Nr. " + i + " von " + openFileDialog_batch.FileNames.Length + ")";
 						}
 						else if(Kvec_lib.bLanguage == 'T')
 						{
 							Progress_FRM uiForm = (Progress_FRM)form.ActiveMdiChild;
-							uiForm.Text = "Konvert. z " + Path.GetFileName(openFileDialog1.FileNames[i])
-								+ " (Nr. " + i + " do " + openFileDialog1.FileNames.Length + ")";
+							uiForm.Text = "Konvert. z " + Path.GetFileName(openFileDialog_batch.FileNames[i])
+								+ " (Nr. " + i + " do " + openFileDialog_batch.FileNames.Length + ")";
 						}
 						else if(Kvec_lib.bLanguage == 'F')
 						{
-							((Progress_FRM)form.ActiveMdiChild).Text = Path.GetFileName(openFileDialog1.FileNames[i]) 
-								+ i + openFileDialog1.FileNames.Length + ")";
+							((Progress_FRM)form.ActiveMdiChild).Text = Path.GetFileName(openFileDialog_batch.FileNames[i]) 
+								+ i + openFileDialog_batch.FileNames.Length + ")";
 						}
 						#endregion
 
@@ -1910,7 +1910,7 @@ namespace KVEC_application
 						if (format >= 0) // vector output
 						{
 							repCode = Kvec_lib.ReadConvWrite(
-								openFileDialog1.FileNames[i],outputNames[i],out pwd,out phd);
+								openFileDialog_batch.FileNames[i],outputNames[i],out pwd,out phd);
 							if (repCode)
 							{
 								j++;
@@ -1925,7 +1925,7 @@ namespace KVEC_application
 						else // raster output
 						{
 							repCode = Kvec_lib.ReadConvWrite(
-								openFileDialog1.FileNames[i],outputNames[i],out pwd,out phd);
+								openFileDialog_batch.FileNames[i],outputNames[i],out pwd,out phd);
 							if (repCode)
 							{
 								j++;
@@ -2085,7 +2085,7 @@ namespace KVEC_application
 
 						// directory.htm is placed beside the first file that converted. If every
 						// file failed, i ends at the file count and no directory page is written.
-						for(i=0;i<openFileDialog1.FileNames.Length;i++)
+						for(i=0;i<openFileDialog_batch.FileNames.Length;i++)
 						{
 							if(outputNames[i] != "")
 							{
@@ -2093,7 +2093,7 @@ namespace KVEC_application
 							}
 						}
 
-						if(i < openFileDialog1.FileNames.Length)
+						if(i < openFileDialog_batch.FileNames.Length)
 						{
 							html_file = outputNames[i];
 							// Scans backwards for the last '\' or ':' to split off the directory.
@@ -2154,7 +2154,7 @@ namespace KVEC_application
 
 							j_out = 0;
 
-							for(entry=0;entry<openFileDialog1.FileNames.Length;entry++)
+							for(entry=0;entry<openFileDialog_batch.FileNames.Length;entry++)
 							{
 								if(outputNames[entry] != "")
 								{

@@ -77,7 +77,7 @@ namespace KVEC_application
 		private System.Windows.Forms.Label label_video_codec;
 		private System.Windows.Forms.Button button_openSequence;
 		private System.Windows.Forms.Button button_openAVI;
-		private System.Windows.Forms.OpenFileDialog openFileDialog1;
+		private System.Windows.Forms.OpenFileDialog openFileDialog_sequence;
 		/// <summary>
 		/// While true, the input list and nseq come from picked files, and Apply does not rebuild
 		/// them.
@@ -147,7 +147,7 @@ namespace KVEC_application
 			this.label_video_codec = new System.Windows.Forms.Label();
 			this.button_openSequence = new System.Windows.Forms.Button();
 			this.button_openAVI = new System.Windows.Forms.Button();
-			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+			this.openFileDialog_sequence = new System.Windows.Forms.OpenFileDialog();
 			this.button_OutSequence = new System.Windows.Forms.Button();
 			this.button_OutSeq2AVI = new System.Windows.Forms.Button();
 			this.SuspendLayout();
@@ -526,12 +526,12 @@ namespace KVEC_application
 			this.button_openAVI.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.button_start_parameter_HelpRequested);
 			this.button_openAVI.Click += new System.EventHandler(this.button_start_parameter_Click);
 			// 
-			// openFileDialog1
+			// openFileDialog_sequence
 			// 
-			this.openFileDialog1.Filter = "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;" +
+			this.openFileDialog_sequence.Filter = "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;" +
 				"*.GIF;*.TGA;*.PCX;*.|vector images *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC" +
 				";*.KVEC| all files |*.*";
-			this.openFileDialog1.Multiselect = true;
+			this.openFileDialog_sequence.Multiselect = true;
 			// 
 			// button_OutSequence
 			// 
@@ -865,7 +865,7 @@ namespace KVEC_application
 		private void button_apply_Click(object sender, EventArgs e)
 		{
 			int i;
-			string base_input, ext_input;
+			string frame_ext, output_ext;
 			string path="";
 			if (checkBox_InFilename.Checked && textBox_InputFilename_Text.Length > 0)
 			{ 
@@ -1027,14 +1027,14 @@ namespace KVEC_application
 				if (!OutSeqLoaded)
 				{
 				Kvec_lib.SeqInfo.OutputFiles[i] = Kvec_lib.SeqInfo.OutputFile;
-				ext_input = Path.GetExtension(Kvec_lib.SeqInfo.OutputFiles[i]);
+				output_ext = Path.GetExtension(Kvec_lib.SeqInfo.OutputFiles[i]);
 				// Each output name gets a six-digit index before its extension. For
-				// "C:\out\img.png" and i = 5, ext_input is ".png" and base_input is "000005.png".
+				// "C:\out\img.png" and i = 5, output_ext is ".png" and frame_ext is "000005.png".
 				// Path.ChangeExtension adds the missing dot, so the result is
 				// "C:\out\img.000005.png". An output name without an extension gives
 				// "C:\out\img.000005".
-				base_input = i.ToString("D6") + ext_input;
-				Kvec_lib.SeqInfo.OutputFiles[i] = Path.ChangeExtension(Kvec_lib.SeqInfo.OutputFiles[i], base_input);
+				frame_ext = i.ToString("D6") + output_ext;
+				Kvec_lib.SeqInfo.OutputFiles[i] = Path.ChangeExtension(Kvec_lib.SeqInfo.OutputFiles[i], frame_ext);
 				}
 			}
 
@@ -1374,7 +1374,7 @@ namespace KVEC_application
 
 		private void button_copy_settings_Click(object sender, System.EventArgs e)
 		{
-			string path,base_input,ext_input;
+			string start_name,end_name,ext;
 			//Copy start parameter to end parameter to external
 			Kvec_lib.SeqInfo.Dest_parameter = Kvec_lib.SeqInfo.Source_parameter;
 			// StructureToPtr with fDeleteOld true frees what the old structure at the pointer
@@ -1386,12 +1386,12 @@ namespace KVEC_application
 			//update form and parameters
 			settingsForm_end.initSettingsFrm(1, ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);    
 			//Change end_parameter_filename
-			path = Path.GetFileNameWithoutExtension(textBox_start_parameter.Text);
-			ext_input = Path.GetExtension(textBox_start_parameter.Text);
+			start_name = Path.GetFileNameWithoutExtension(textBox_start_parameter.Text);
+			ext = Path.GetExtension(textBox_start_parameter.Text);
 			// The end file name is derived from the start file name only. "start.par" becomes
 			// "startcopy.par", with no folder part.
-			base_input = path + "copy" + ext_input;
-			textBox_end_parameter.Text = base_input;
+			end_name = start_name + "copy" + ext;
+			textBox_end_parameter.Text = end_name;
 			// The stored end parameter file is the bare name, not a full path.
 			Kvec_lib.SeqInfo.end_parameter_file = textBox_end_parameter.Text;
 			settingsForm_end.initSettingsFrm(0, ref Kvec_lib.SeqInfo.Dest_parameter,ref Kvec_lib.SeqInfo.Dest_comment);
@@ -1561,33 +1561,33 @@ namespace KVEC_application
 					
 			if (Kvec_lib.bLanguage == 'E')
 			{
-				openFileDialog1.Title = "Please select all files to be processed";
-				openFileDialog1.Filter = "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|vector images *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC;*.KVEC| all files |*.*" ;
+				openFileDialog_sequence.Title = "Please select all files to be processed";
+				openFileDialog_sequence.Filter = "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|vector images *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC;*.KVEC| all files |*.*" ;
 			}
 			else if (Kvec_lib.bLanguage == 'G')
 			{
-				openFileDialog1.Title = "Bitte wählen Sie alle Dateien, die konvertiert werden";
-				openFileDialog1.Filter = "Raster Bilder *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|Vektor Bilder *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC;*.KVEC| Alle Dateien |*.*" ;
+				openFileDialog_sequence.Title = "Bitte wählen Sie alle Dateien, die konvertiert werden";
+				openFileDialog_sequence.Filter = "Raster Bilder *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|Vektor Bilder *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC;*.KVEC| Alle Dateien |*.*" ;
 			}
 			else if (Kvec_lib.bLanguage == 'T')
 			{
-				openFileDialog1.Title = "Prosím, zvolte soubor ke konverzi";
-				openFileDialog1.Filter = "Rastrové obrázky *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|  *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC;*.KVEC| Všechny soubory |*.*" ;
+				openFileDialog_sequence.Title = "Prosím, zvolte soubor ke konverzi";
+				openFileDialog_sequence.Filter = "Rastrové obrázky *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.|  *.swf; *.wmf; *.kvc; *.kvec|*.swf;*.wmf;*.KVC;*.KVEC| Všechny soubory |*.*" ;
 			}
 			else if (Kvec_lib.bLanguage == 'F')
 			{
-				openFileDialog1.Title = "";
-				openFileDialog1.Filter = " *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*" ;
+				openFileDialog_sequence.Title = "";
+				openFileDialog_sequence.Filter = " *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF;*.TGA;*.PCX;*.| Vektorové obrázky *.swf; *.wmf; *.kvc|*.swf;*.wmf;*.KVC;*.KVEC|  |*.*" ;
 			}
-			result = openFileDialog1.ShowDialog();
+			result = openFileDialog_sequence.ShowDialog();
 			if(result == System.Windows.Forms.DialogResult.OK)
 			{
 				//selected files
-				Kvec_lib.SeqInfo.nseq = openFileDialog1.FileNames.Length;
+				Kvec_lib.SeqInfo.nseq = openFileDialog_sequence.FileNames.Length;
 				Kvec_lib.SeqInfo.InputFiles = new string[Kvec_lib.SeqInfo.nseq];
 				for (i = 0;i < Kvec_lib.SeqInfo.nseq;i++)
 				{
-					Kvec_lib.SeqInfo.InputFiles[i] = openFileDialog1.FileNames[i];
+					Kvec_lib.SeqInfo.InputFiles[i] = openFileDialog_sequence.FileNames[i];
 				}
 					button_apply.Enabled = true;
 					// The flag is set before the refresh, so the next Apply keeps this list and
@@ -1632,33 +1632,33 @@ namespace KVEC_application
 
 			if (Kvec_lib.bLanguage == 'E')
 			{
-				openFileDialog1.Title = "Please select all files for AVI conversion (only raster)";
-				openFileDialog1.Filter = "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF";
+				openFileDialog_sequence.Title = "Please select all files for AVI conversion (only raster)";
+				openFileDialog_sequence.Filter = "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF";
 			}
 			else if (Kvec_lib.bLanguage == 'G')
 			{
-				openFileDialog1.Title = "Bitte wählen Sie alle Dateien für die AVI Konvertierung (nur Raster)";
-				openFileDialog1.Filter = "Raster Bilder *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF";
+				openFileDialog_sequence.Title = "Bitte wählen Sie alle Dateien für die AVI Konvertierung (nur Raster)";
+				openFileDialog_sequence.Filter = "Raster Bilder *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF";
 			}
 			else if (Kvec_lib.bLanguage == 'T')
 			{
-				openFileDialog1.Title = "Prosím, zvolte soubor ke konverzi";
-				openFileDialog1.Filter = "Rastrové obrázky *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF";
+				openFileDialog_sequence.Title = "Prosím, zvolte soubor ke konverzi";
+				openFileDialog_sequence.Filter = "Rastrové obrázky *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF";
 			}
 			else if (Kvec_lib.bLanguage == 'F')
 			{
-				openFileDialog1.Filter = "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF";
-				openFileDialog1.Title = "";
+				openFileDialog_sequence.Filter = "raster images *.GIF;*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG|*.JPG;*.BMP;*.TIF;*.TIFF;*.PNG;*.GIF";
+				openFileDialog_sequence.Title = "";
 			}
-			result = openFileDialog1.ShowDialog();
+			result = openFileDialog_sequence.ShowDialog();
 			if(result == System.Windows.Forms.DialogResult.OK)
 			{
 				//selected files
-				Kvec_lib.SeqInfo.nseq = openFileDialog1.FileNames.Length;
+				Kvec_lib.SeqInfo.nseq = openFileDialog_sequence.FileNames.Length;
 				Kvec_lib.SeqInfo.OutputFiles = new string[Kvec_lib.SeqInfo.nseq];
 				for (i = 0;i < Kvec_lib.SeqInfo.nseq;i++)
 				{
-					Kvec_lib.SeqInfo.OutputFiles[i] = openFileDialog1.FileNames[i];
+					Kvec_lib.SeqInfo.OutputFiles[i] = openFileDialog_sequence.FileNames[i];
 				}
 
 				// avi output file
